@@ -1,0 +1,90 @@
+using Android.Runtime;
+using Talvivik.Ads;
+using Xunit;
+
+namespace Tests;
+
+// The ads binding (002) through the stand-in JNI layer: calls reach the Java side with the class,
+// name and signature the binding names, and Java's callbacks reach the managed listeners.
+[Collection ("jni")]
+public class AdsBindingTests
+{
+	sealed class Host : Android.Content.Context { }
+
+	static JniCall Last (string name) => JNIEnv.Calls.FindLast (c => c.Name == name);
+
+	[Fact]
+	public void BannerFetchAndDisplayReachJavaAndCallBack ()
+	{
+		var host = new Host ();
+		var container = new Android.Views.ViewGroup (host);
+		var banner = new TalvivikAdBanner (host, container, "bottom banner");
+		var ctor = Last ("<init>");
+		Assert.Equal ("com/talvivik/android/ads/TalvivikAdBanner", ctor.ClassName);
+		Assert.Equal ("(Landroid/content/Context;Landroid/view/ViewGroup;Ljava/lang/String;)V", ctor.Signature);
+		Assert.Equal ("\"bottom banner\"", ctor.Args [2].ToString ());
+
+		var fetched = 0; var rendered = 0;
+		banner.Fetched += (s, e) => { fetched++; Assert.Same (banner, s); banner.DisplayAd (); };
+		banner.Rendered += (s, e) => rendered++;
+		var set = Last ("setListener");
+		Assert.Equal ("(Lcom/talvivik/android/ads/TalvivikAdBannerListener;)V", set.Signature);
+		Assert.NotNull (set.Args [0]);
+
+		banner.FetchAd ();
+		Assert.Equal ("()V", Last ("fetchAd").Signature);
+		Assert.Equal (1, fetched);
+		Assert.Equal (1, rendered);
+		Assert.Equal ("com/talvivik/android/ads/TalvivikAdBanner", Last ("displayAd").ClassName);
+	}
+
+	[Fact]
+	public void DisplayBeforeFetchShowsNothing ()
+	{
+		var host = new Host ();
+		var banner = new TalvivikAdBanner (host, new Android.Views.ViewGroup (host), "b");
+		var rendered = 0;
+		banner.Rendered += (s, e) => rendered++;
+		banner.DisplayAd ();
+		Assert.Equal (0, rendered);
+	}
+
+	[Fact]
+	public void RemovingTheLastHandlerClearsTheJavaListener ()
+	{
+		var host = new Host ();
+		var ad = new TalvivikAdInterstitial (host, "full screen");
+		EventHandler h = (s, e) => { };
+		ad.Fetched += h;
+		ad.Close += h;
+		ad.Fetched -= h;
+		Assert.NotNull (Last ("setListener").Args [0]);
+		ad.Close -= h;
+		Assert.Null (Last ("setListener").Args [0]);
+	}
+
+	[Fact]
+	public void InterstitialIsReadyOnlyAfterFetch ()
+	{
+		var ad = new TalvivikAdInterstitial (new Host (), "x");
+		Assert.False (ad.IsReady);
+		var shown = 0;
+		ad.Display += (s, e) => shown++;
+		ad.FetchAd ();
+		Assert.True (ad.IsReady);
+		Assert.Equal ("()Z", Last ("isReady").Signature);
+		ad.DisplayAd ();
+		Assert.Equal (1, shown);
+		Assert.False (ad.IsReady);
+	}
+
+	[Fact]
+	public void StaticCallsGoToTheSdkClass ()
+	{
+		TalvivikAds.ClearLocation ();
+		var call = Last ("clearLocation");
+		Assert.Equal ("CallStatic", call.Kind);
+		Assert.Equal ("com/talvivik/android/TalvivikAds", call.ClassName);
+		Assert.Equal ("()V", call.Signature);
+	}
+}
