@@ -18,6 +18,9 @@ namespace FootballBettingSimulatorEnAndroid
 	/// </summary>
 	public static class Database
 	{
+        // Host of the game's web service; SIM_BACKEND_URL points runs at another server.
+        static readonly string Host = Environment.GetEnvironmentVariable("SIM_BACKEND_URL") ?? "https://www.sim-backend.example";
+
         /// <summary>
         /// Only a password is sent. Whatever identifier the new account gets must come back in the
         /// response text, and the caller has to keep it for Login and every authenticated call.
@@ -38,7 +41,7 @@ namespace FootballBettingSimulatorEnAndroid
                 // uid and password.
                 using (var httpClient = new HttpClient(new NativeMessageHandler()))
                 using (HttpResponseMessage response = httpClient.PostAsync(
-                  "https://www.sim-backend.example/FootballEn/create_user.php",
+                  Host + "/FootballEn/create_user.php",
                   param
                   ).Result)
                 using (HttpContent content = response.Content)
@@ -63,7 +66,7 @@ namespace FootballBettingSimulatorEnAndroid
             try
             {
                 using (var httpClient = new HttpClient(new NativeMessageHandler()))
-                using (HttpResponseMessage response = httpClient.GetAsync("https://www.sim-backend.example/FootballEn/select_matches_betting_new_new.php").Result)
+                using (HttpResponseMessage response = httpClient.GetAsync(Host + "/FootballEn/select_matches_betting_new_new.php").Result)
                 using (HttpContent content = response.Content)
                 {
                     var result = content.ReadAsStringAsync().Result;
@@ -86,7 +89,7 @@ namespace FootballBettingSimulatorEnAndroid
             try
             {
                 using (var httpClient = new HttpClient(new NativeMessageHandler()))
-                using (HttpResponseMessage response = httpClient.GetAsync("https://www.sim-backend.example/Football/matches_json.txt").Result)
+                using (HttpResponseMessage response = httpClient.GetAsync(Host + "/Football/matches_json.txt").Result)
                 using (HttpContent content = response.Content)
                 {
                     var result = content.ReadAsStringAsync().Result;
@@ -122,7 +125,7 @@ namespace FootballBettingSimulatorEnAndroid
 
                 using (var httpClient = new HttpClient(new NativeMessageHandler()))
                 using (HttpResponseMessage response = httpClient.PostAsync(
-                  "https://www.sim-backend.example/FootballEn/bet_new.php",
+                  Host + "/FootballEn/bet_new.php",
                   param
                   ).Result)
                 using (HttpContent content = response.Content)
@@ -154,7 +157,7 @@ namespace FootballBettingSimulatorEnAndroid
 
                 using (var httpClient = new HttpClient(new NativeMessageHandler()))
                 using (HttpResponseMessage response = httpClient.PostAsync(
-                  "https://www.sim-backend.example/FootballEn/select_bets_match_top_betsize.php",
+                  Host + "/FootballEn/select_bets_match_top_betsize.php",
                   param
                   ).Result)
                 using (HttpContent content = response.Content)
@@ -181,7 +184,7 @@ namespace FootballBettingSimulatorEnAndroid
 
                 using (var httpClient = new HttpClient(new NativeMessageHandler()))
                 using (HttpResponseMessage response = httpClient.PostAsync(
-                  "https://www.sim-backend.example/FootballEn/select_user_bets_new.php",
+                  Host + "/FootballEn/select_user_bets_new.php",
                   param
                   ).Result)
                 using (HttpContent content = response.Content)
@@ -212,7 +215,7 @@ namespace FootballBettingSimulatorEnAndroid
 
                 using (var httpClient = new HttpClient(new NativeMessageHandler()))
                 using (HttpResponseMessage response = httpClient.PostAsync(
-                  "https://www.sim-backend.example/FootballEn/payout_bets.php",
+                  Host + "/FootballEn/payout_bets.php",
                   param
                   ).Result)
                 using (HttpContent content = response.Content)
@@ -233,7 +236,7 @@ namespace FootballBettingSimulatorEnAndroid
             try
             {
                 using (var httpClient = new HttpClient(new NativeMessageHandler()))
-                using (HttpResponseMessage response = httpClient.GetAsync("https://www.sim-backend.example/FootballEn/select_users_uid.php?uid=" + uid).Result)
+                using (HttpResponseMessage response = httpClient.GetAsync(Host + "/FootballEn/select_users_uid.php?uid=" + uid).Result)
                 using (HttpContent content = response.Content)
                 {
                     var result = content.ReadAsStringAsync().Result;
@@ -262,7 +265,7 @@ namespace FootballBettingSimulatorEnAndroid
 
                 using (var httpClient = new HttpClient(new NativeMessageHandler()))
                 using (HttpResponseMessage response = httpClient.PostAsync(
-                  "https://www.sim-backend.example/FootballEn/select_users_uidarray.php",
+                  Host + "/FootballEn/select_users_uidarray.php",
                   param
                   ).Result)
                 using (HttpContent content = response.Content)
@@ -296,7 +299,7 @@ namespace FootballBettingSimulatorEnAndroid
 
                 using (var httpClient = new HttpClient(new NativeMessageHandler()))
                 using (HttpResponseMessage response = httpClient.PostAsync(
-                  "https://www.sim-backend.example/FootballEn/update_user_info.php",
+                  Host + "/FootballEn/update_user_info.php",
                   param
                   ).Result)
                 using (HttpContent content = response.Content)
@@ -321,7 +324,7 @@ namespace FootballBettingSimulatorEnAndroid
             try
             {
                 using (var httpClient = new HttpClient(new NativeMessageHandler()))
-                using (HttpResponseMessage response = httpClient.GetAsync("https://www.sim-backend.example/FootballEn/select_users_top20_new.php").Result)
+                using (HttpResponseMessage response = httpClient.GetAsync(Host + "/FootballEn/select_users_top20_new.php").Result)
                 using (HttpContent content = response.Content)
                 {
                     var result = content.ReadAsStringAsync().Result;
@@ -340,7 +343,7 @@ namespace FootballBettingSimulatorEnAndroid
             try
             {
                 using (var httpClient = new HttpClient(new NativeMessageHandler()))
-                using (HttpResponseMessage response = httpClient.GetAsync("https://www.sim-backend.example/FootballEn/select_users_bottom20.php").Result)
+                using (HttpResponseMessage response = httpClient.GetAsync(Host + "/FootballEn/select_users_bottom20.php").Result)
                 using (HttpContent content = response.Content)
                 {
                     var result = content.ReadAsStringAsync().Result;
@@ -371,7 +374,7 @@ namespace FootballBettingSimulatorEnAndroid
 
                 using (var httpClient = new HttpClient(new NativeMessageHandler()))
                 using (HttpResponseMessage response = httpClient.PostAsync(
-                  "https://www.sim-backend.example/FootballEn/follow_user.php",
+                  Host + "/FootballEn/follow_user.php",
                   param
                   ).Result)
                 using (HttpContent content = response.Content)
@@ -400,7 +403,7 @@ namespace FootballBettingSimulatorEnAndroid
 
                 using (var httpClient = new HttpClient(new NativeMessageHandler()))
                 using (HttpResponseMessage response = httpClient.PostAsync(
-                  "https://www.sim-backend.example/FootballEn/follow_user_undo.php",
+                  Host + "/FootballEn/follow_user_undo.php",
                   param
                   ).Result)
                 using (HttpContent content = response.Content)
@@ -421,7 +424,7 @@ namespace FootballBettingSimulatorEnAndroid
             try
             {
                 using (var httpClient = new HttpClient(new NativeMessageHandler()))
-                using (HttpResponseMessage response = httpClient.GetAsync("https://www.sim-backend.example/FootballEn/select_user_follow_table_following.php?uid=" + uid).Result)
+                using (HttpResponseMessage response = httpClient.GetAsync(Host + "/FootballEn/select_user_follow_table_following.php?uid=" + uid).Result)
                 using (HttpContent content = response.Content)
                 {
                     var result = content.ReadAsStringAsync().Result;
@@ -451,7 +454,7 @@ namespace FootballBettingSimulatorEnAndroid
 
                 using (var httpClient = new HttpClient(new NativeMessageHandler()))
                 using (HttpResponseMessage response = httpClient.PostAsync(
-                  "https://www.sim-backend.example/FootballEn/reclaim_capital.php",
+                  Host + "/FootballEn/reclaim_capital.php",
                   param
                   ).Result)
                 using (HttpContent content = response.Content)
@@ -483,7 +486,7 @@ namespace FootballBettingSimulatorEnAndroid
 
                 using (var httpClient = new HttpClient(new NativeMessageHandler()))
                 using (HttpResponseMessage response = httpClient.PostAsync(
-                  "https://www.sim-backend.example/FootballEn/login.php",
+                  Host + "/FootballEn/login.php",
                   param
                   ).Result)
                 using (HttpContent content = response.Content)
@@ -514,7 +517,7 @@ namespace FootballBettingSimulatorEnAndroid
 
                 using (var httpClient = new HttpClient(new NativeMessageHandler()))
                 using (HttpResponseMessage response = httpClient.PostAsync(
-                  "https://www.sim-backend.example/FootballEn/report.php",
+                  Host + "/FootballEn/report.php",
                   param
                   ).Result)
                 using (HttpContent content = response.Content)
@@ -545,7 +548,7 @@ namespace FootballBettingSimulatorEnAndroid
 
                 using (var httpClient = new HttpClient(new NativeMessageHandler()))
                 using (HttpResponseMessage response = httpClient.PostAsync(
-                  "https://www.sim-backend.example/FootballEn/search_users_new.php",
+                  Host + "/FootballEn/search_users_new.php",
                   param
                   ).Result)
                 using (HttpContent content = response.Content)
@@ -572,7 +575,7 @@ namespace FootballBettingSimulatorEnAndroid
 
                 using (var httpClient = new HttpClient(new NativeMessageHandler()))
                 using (HttpResponseMessage response = httpClient.PostAsync(
-                  "https://www.sim-backend.example/FootballEn/select_userbets_match.php",
+                  Host + "/FootballEn/select_userbets_match.php",
                   param
                   ).Result)
                 using (HttpContent content = response.Content)
@@ -604,7 +607,7 @@ namespace FootballBettingSimulatorEnAndroid
 
                 using (var httpClient = new HttpClient(new NativeMessageHandler()))
                 using (HttpResponseMessage response = httpClient.PostAsync(
-                  "https://www.sim-backend.example/FootballEn/select_users_uid_dividend_scheme.php",
+                  Host + "/FootballEn/select_users_uid_dividend_scheme.php",
                   param
                   ).Result)
                 using (HttpContent content = response.Content)
@@ -632,7 +635,7 @@ namespace FootballBettingSimulatorEnAndroid
 
                 using (var httpClient = new HttpClient(new NativeMessageHandler()))
                 using (HttpResponseMessage response = httpClient.PostAsync(
-                  "https://www.sim-backend.example/FootballEn/select_users_uid_prediction_pass.php",
+                  Host + "/FootballEn/select_users_uid_prediction_pass.php",
                   param
                   ).Result)
                 using (HttpContent content = response.Content)
@@ -665,7 +668,7 @@ namespace FootballBettingSimulatorEnAndroid
 
                 using (var httpClient = new HttpClient(new NativeMessageHandler()))
                 using (HttpResponseMessage response = httpClient.PostAsync(
-                  "https://www.sim-backend.example/FootballEn/join_dividend_scheme.php",
+                  Host + "/FootballEn/join_dividend_scheme.php",
                   param
                   ).Result)
                 using (HttpContent content = response.Content)
@@ -699,7 +702,7 @@ namespace FootballBettingSimulatorEnAndroid
 
                 using (var httpClient = new HttpClient(new NativeMessageHandler()))
                 using (HttpResponseMessage response = httpClient.PostAsync(
-                  "https://www.sim-backend.example/FootballEn/PayPal-PHP-SDK/paypal/rest-api-sdk-php/api/payments/CreatePaymentUsingPayPal.php",
+                  Host + "/FootballEn/PayPal-PHP-SDK/paypal/rest-api-sdk-php/api/payments/CreatePaymentUsingPayPal.php",
                   param
                   ).Result)
                 using (HttpContent content = response.Content)
@@ -732,7 +735,7 @@ namespace FootballBettingSimulatorEnAndroid
 
                 using (var httpClient = new HttpClient(new NativeMessageHandler()))
                 using (HttpResponseMessage response = httpClient.PostAsync(
-                  "https://www.sim-backend.example/FootballEn/PayPal-PHP-SDK/paypal/rest-api-sdk-php/api/payments/CreatePaymentUsingPayPal.php",
+                  Host + "/FootballEn/PayPal-PHP-SDK/paypal/rest-api-sdk-php/api/payments/CreatePaymentUsingPayPal.php",
                   param
                   ).Result)
                 using (HttpContent content = response.Content)
@@ -766,7 +769,7 @@ namespace FootballBettingSimulatorEnAndroid
 
                 using (var httpClient = new HttpClient(new NativeMessageHandler()))
                 using (HttpResponseMessage response = httpClient.PostAsync(
-                  "https://www.sim-backend.example/FootballEn/select_payments_paid.php",
+                  Host + "/FootballEn/select_payments_paid.php",
                   param
                   ).Result)
                 using (HttpContent content = response.Content)
@@ -794,7 +797,7 @@ namespace FootballBettingSimulatorEnAndroid
 
                 using (var httpClient = new HttpClient(new NativeMessageHandler()))
                 using (HttpResponseMessage response = httpClient.PostAsync(
-                  "https://www.sim-backend.example/FootballEn/select_payments_prediction.php",
+                  Host + "/FootballEn/select_payments_prediction.php",
                   param
                   ).Result)
                 using (HttpContent content = response.Content)
@@ -828,7 +831,7 @@ namespace FootballBettingSimulatorEnAndroid
 
                 using (var httpClient = new HttpClient(new NativeMessageHandler()))
                 using (HttpResponseMessage response = httpClient.PostAsync(
-                  "https://www.sim-backend.example/FootballEn/buy_prediction.php",
+                  Host + "/FootballEn/buy_prediction.php",
                   param
                   ).Result)
                 using (HttpContent content = response.Content)
@@ -849,7 +852,7 @@ namespace FootballBettingSimulatorEnAndroid
             try
             {
                 using (var httpClient = new HttpClient(new NativeMessageHandler()))
-                using (HttpResponseMessage response = httpClient.GetAsync("https://www.sim-backend.example/FootballEn/select_discussion_match.php?matchid=" + matchId).Result)
+                using (HttpResponseMessage response = httpClient.GetAsync(Host + "/FootballEn/select_discussion_match.php?matchid=" + matchId).Result)
                 using (HttpContent content = response.Content)
                 {
                     var result = content.ReadAsStringAsync().Result;
@@ -883,7 +886,7 @@ namespace FootballBettingSimulatorEnAndroid
 
                 using (var httpClient = new HttpClient(new NativeMessageHandler()))
                 using (HttpResponseMessage response = httpClient.PostAsync(
-                  "https://www.sim-backend.example/FootballEn/comment_match.php",
+                  Host + "/FootballEn/comment_match.php",
                   param
                   ).Result)
                 using (HttpContent content2 = response.Content)
