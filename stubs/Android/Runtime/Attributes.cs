@@ -25,6 +25,9 @@ namespace Android.Runtime
 		IntPtr Handle { get; }
 	}
 
+	[AttributeUsage (AttributeTargets.Parameter | AttributeTargets.ReturnValue)]
+	public sealed class GeneratedEnumAttribute : Attribute { }
+
 	public static class JNINativeWrapper
 	{
 		public static Delegate CreateDelegate (Delegate dlg) { return dlg; }

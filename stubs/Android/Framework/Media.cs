@@ -1,0 +1,121 @@
+// Stand-in for Android platform and Java library types (android.media, android.os, android.net,
+// android.view, android.widget, android.text, java.io, java.nio, java.util, org.xml.sax) that the
+// media player binding refers to. Only names and the members the binding touches.
+using System;
+using Android.Runtime;
+
+namespace Android.Media {
+	[Register ("android/media/AudioTrack", DoNotGenerateAcw = true)]
+	public partial class AudioTrack : Java.Lang.Object { public AudioTrack (IntPtr h, JniHandleOwnership t) : base (h, t) { } }
+	[Register ("android/media/MediaCodec", DoNotGenerateAcw = true)]
+	public sealed partial class MediaCodec : Java.Lang.Object { public MediaCodec (IntPtr h, JniHandleOwnership t) : base (h, t) { } }
+	[Register ("android/media/MediaCrypto", DoNotGenerateAcw = true)]
+	public sealed partial class MediaCrypto : Java.Lang.Object { public MediaCrypto (IntPtr h, JniHandleOwnership t) : base (h, t) { } }
+	[Register ("android/media/MediaFormat", DoNotGenerateAcw = true)]
+	public sealed partial class MediaFormat : Java.Lang.Object { public MediaFormat (IntPtr h, JniHandleOwnership t) : base (h, t) { } }
+	[Register ("android/media/PlaybackParams", DoNotGenerateAcw = true)]
+	public sealed partial class PlaybackParams : Java.Lang.Object { public PlaybackParams (IntPtr h, JniHandleOwnership t) : base (h, t) { } }
+}
+
+namespace Android.Net {
+	[Register ("android/net/Uri", DoNotGenerateAcw = true)]
+	public abstract partial class Uri : Java.Lang.Object {
+		protected Uri (IntPtr h, JniHandleOwnership t) : base (h, t) { }
+		public static Uri Parse (string uriString) => new UriInvoker (JNIEnv.NewObject_ ("android/net/Uri", uriString), JniHandleOwnership.TransferLocalRef);
+	}
+	[Register ("android/net/Uri", DoNotGenerateAcw = true)]
+	internal partial class UriInvoker : Uri { public UriInvoker (IntPtr h, JniHandleOwnership t) : base (h, t) { } }
+}
+
+namespace Android.OS {
+	[Register ("android/os/Handler", DoNotGenerateAcw = true)]
+	public partial class Handler : Java.Lang.Object {
+		public Handler (IntPtr h, JniHandleOwnership t) : base (h, t) { }
+		public Handler () : base (JNIEnv.NewObject_ ("android/os/Handler", null), JniHandleOwnership.TransferLocalRef) { }
+		[Register ("android/os/Handler$Callback", "", "Android.OS.Handler/ICallbackInvoker")]
+		public partial interface ICallback : IJavaObject { }
+	}
+	[Register ("android/os/HandlerThread", DoNotGenerateAcw = true)]
+	public partial class HandlerThread : Java.Lang.Object { public HandlerThread (IntPtr h, JniHandleOwnership t) : base (h, t) { } }
+	[Register ("android/os/Looper", DoNotGenerateAcw = true)]
+	public sealed partial class Looper : Java.Lang.Object { public Looper (IntPtr h, JniHandleOwnership t) : base (h, t) { } }
+}
+
+namespace Android.Text {
+	[Register ("android/text/Layout", DoNotGenerateAcw = true)]
+	public abstract partial class Layout : Java.Lang.Object {
+		protected Layout (IntPtr h, JniHandleOwnership t) : base (h, t) { }
+		[Register ("android/text/Layout$Alignment", DoNotGenerateAcw = true)]
+		public sealed partial class Alignment : Java.Lang.Object { public Alignment (IntPtr h, JniHandleOwnership t) : base (h, t) { } }
+	}
+}
+
+namespace Android.Views {
+	[Register ("android/view/Surface", DoNotGenerateAcw = true)]
+	public partial class Surface : Java.Lang.Object { public Surface (IntPtr h, JniHandleOwnership t) : base (h, t) { } }
+	[Register ("android/view/Choreographer", DoNotGenerateAcw = true)]
+	public sealed partial class Choreographer : Java.Lang.Object {
+		public Choreographer (IntPtr h, JniHandleOwnership t) : base (h, t) { }
+		[Register ("android/view/Choreographer$FrameCallback", "", "Android.Views.Choreographer/IFrameCallbackInvoker")]
+		public partial interface IFrameCallback : IJavaObject { void DoFrame (long frameTimeNanos); }
+	}
+}
+
+namespace Android.Widget {
+	[Register ("android/widget/FrameLayout", DoNotGenerateAcw = true)]
+	public partial class FrameLayout : Android.Views.ViewGroup {
+		public FrameLayout (Android.Content.Context context) : base (context) { }
+	}
+}
+
+namespace Java.Lang {
+	[Register ("java/lang/CharSequence", "", "Java.Lang.ICharSequenceInvoker")]
+	public partial interface ICharSequence : IJavaObject { }
+	[Register ("java/lang/Runnable", "", "Java.Lang.IRunnableInvoker")]
+	public partial interface IRunnable : IJavaObject { void Run (); }
+}
+
+namespace Java.Lang.Annotation {
+	[Register ("java/lang/annotation/Annotation", "", "Java.Lang.Annotation.IAnnotationInvoker")]
+	public partial interface IAnnotation : IJavaObject { }
+}
+
+namespace Java.Nio {
+	[Register ("java/nio/ByteBuffer", DoNotGenerateAcw = true)]
+	public abstract partial class ByteBuffer : Java.Lang.Object { protected ByteBuffer (IntPtr h, JniHandleOwnership t) : base (h, t) { } }
+}
+
+namespace Java.Util {
+	[Register ("java/util/UUID", DoNotGenerateAcw = true)]
+	public sealed partial class UUID : Java.Lang.Object { public UUID (IntPtr h, JniHandleOwnership t) : base (h, t) { } }
+	[Register ("java/util/Random", DoNotGenerateAcw = true)]
+	public partial class Random : Java.Lang.Object {
+		public Random (IntPtr h, JniHandleOwnership t) : base (h, t) { }
+		public Random () : base (JNIEnv.NewObject_ ("java/util/Random", null), JniHandleOwnership.TransferLocalRef) { }
+	}
+	[Register ("java/util/Comparator", "", "Java.Util.IComparatorInvoker")]
+	public partial interface IComparator : IJavaObject { }
+}
+
+namespace Org.Xml.Sax.Helpers {
+	[Register ("org/xml/sax/helpers/DefaultHandler", DoNotGenerateAcw = true)]
+	public partial class DefaultHandler : Java.Lang.Object {
+		public DefaultHandler () { }
+		protected DefaultHandler (IntPtr h, JniHandleOwnership t) : base (h, t) { }
+	}
+}
+
+namespace Android.Runtime {
+	/// <summary>Stand-in: presents a Java InputStream as a System.IO.Stream.</summary>
+	public static class InputStreamInvoker {
+		public static System.IO.Stream FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
+			=> handle == IntPtr.Zero ? null : new System.IO.MemoryStream (JNIEnv.Get (handle).Value as byte [] ?? new byte [0]);
+	}
+	/// <summary>Stand-in: makes a new stand-in Java object of a class, holding a value.</summary>
+	public static partial class JNIEnv {
+		internal static IntPtr NewObject_ (string className, object value) => NewJObject (className, value).Handle;
+	}
+}
+
+namespace Android.Util { static class NamespaceAnchor { } }
+namespace Java.Text { static class NamespaceAnchor { } }
