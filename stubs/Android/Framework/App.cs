@@ -87,7 +87,6 @@ namespace Android.App
 		internal static void Toast (string text)
 		{
 			lock (Toasts) Toasts.Add (text);
-			Console.WriteLine ("[toast] " + text);
 		}
 
 		/// <summary>Closes every activity and clears the queue and the toasts (a new start of the app).</summary>

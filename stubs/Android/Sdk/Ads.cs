@@ -1,5 +1,6 @@
 // Stand-in for the Java ads SDK behind the ads binding (com.talvivik.android). It serves no ads: a
-// fetch succeeds at once with a blank placeholder creative, and each step is reported to the
+// fetch succeeds at once with a blank placeholder creative (a text view naming the ad space, put in
+// the banner's container when displayed), and each step is reported to the
 // listener that the app set, as the SDK's callbacks would.
 using Android.Runtime;
 
@@ -25,6 +26,8 @@ namespace Android.Sdk
 			JavaClasses.On (Banner, "displayAd", (self, a) => {
 				if (!(self.Fields.TryGetValue ("fetched", out var f) && (bool) f)) return null;
 				self.Fields ["displayed"] = true;
+				if (self.Fields ["container"] is JObject c && c.Peer is Android.Views.ViewGroup container)
+					container.AddView (new Android.Widget.TextView (container.Context) { Text = "[ad " + ((JObject) self.Fields ["adSpace"]).Value + "]" });
 				Notify (self, "onRendered", Banner);
 				return null;
 			});
