@@ -7,48 +7,23 @@ namespace FootballBettingSimulatorEnAndroid
 {
 	/// <summary>
 	/// One reply of the game's web service: {"success":bool,"errorMsg":string,"data":string}. The
-	/// data is usually JSON text itself (an array of rows) or a single value such as a new id.
-	/// Callers build this on worker threads outside any try, so the constructor never throws: a
+	/// data is usually JSON text itself (an array of rows) or a single value such as a new id. A
 	/// reply that cannot be read, such as the empty string Database returns when there was no
-	/// answer, counts as a failure with errorMsg "no answer" and empty data.
+	/// answer, throws, so callers such as MainActivity.CreateAccount see the failure.
 	/// </summary>
 	public class JsonResponse
 	{
 		public JsonResponse(string response)
 		{
-			success = false;
-			errorMsg = string.Empty;
-			data = string.Empty;
+			JObject reply = JObject.Parse(response);
 
-			try
-			{
-				JObject reply = JObject.Parse(response);
+			success = (bool?)reply["success"] ?? false;
+			errorMsg = (string)reply["errorMsg"] ?? string.Empty;
 
-				success = (bool?)reply["success"] ?? false;
-				errorMsg = (string)reply["errorMsg"] ?? string.Empty;
-
-				// Data normally arrives as a string; anything else is kept as its JSON text so
-				// callers can still parse it.
-				JToken token = reply["data"];
-				if (token == null || token.Type == JTokenType.Null)
-				{
-					data = string.Empty;
-				}
-				else if (token.Type == JTokenType.String)
-				{
-					data = (string)token;
-				}
-				else
-				{
-					data = token.ToString(Formatting.None);
-				}
-			}
-			catch (Exception)
-			{
-				success = false;
-				errorMsg = "no answer";
-				data = string.Empty;
-			}
+			// Data normally arrives as a string; anything else is kept as its JSON text.
+			JToken token = reply["data"];
+			data = token == null || token.Type == JTokenType.Null ? string.Empty
+				: token.Type == JTokenType.String ? (string)token : token.ToString(Formatting.None);
 		}
 
 		public bool success { get; private set; }

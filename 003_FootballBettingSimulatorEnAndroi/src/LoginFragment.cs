@@ -52,6 +52,9 @@ namespace FootballBettingSimulatorEnAndroid
 					string uid = uidText.Text.Trim();
 					string password = passwordText.Text;
 
+					uidText.Error = null;
+					passwordText.Error = null;
+
 					if (uid == string.Empty)
 					{
 						uidText.Error = "Please enter user id";

@@ -155,7 +155,6 @@ namespace Android.App
 		public MenuInflater MenuInflater => new MenuInflater ();
 		public LayoutInflater LayoutInflater => new LayoutInflater (this);
 		public Window Window { get; } = new Window ();
-		public string Title { get; set; }
 		/// <summary>The content view set by SetContentView.</summary>
 		public View ContentView => content;
 
@@ -315,7 +314,6 @@ namespace Android.App
 		public FragmentManager FragmentManager { get; internal set; }
 		public View View { get; internal set; }
 		public string Tag { get; internal set; }
-		public Bundle Arguments { get; set; }
 		public bool IsAdded => FragmentManager != null;
 		public bool IsResumed { get; private set; }
 		public bool IsVisible => IsAdded && View != null;
@@ -397,14 +395,12 @@ namespace Android.App
 		public Window Window { get; } = new Window ();
 		public View Content { get; private set; }
 		public void SetContentView (View view) => Content = view;
-		public void SetTitle (string title) => Window.Title = title;
 		public void SetCanceledOnTouchOutside (bool cancel) { }
 	}
 
 	[Register ("android/view/Window", DoNotGenerateAcw = true)]
 	public partial class Window : Java.Lang.Object
 	{
-		internal string Title;
 		public bool RequestFeature (WindowFeatures featureId) => true;
 		public void SetSoftInputMode (SoftInput mode) { }
 	}
@@ -478,15 +474,6 @@ namespace Android.App
 		public FragmentTransaction Add (int containerViewId, Fragment fragment) => Add (containerViewId, fragment, null);
 		public FragmentTransaction Add (int containerViewId, Fragment fragment, string tag) { steps.Add (() => manager.Add (fragment, containerViewId, tag)); return this; }
 		public FragmentTransaction Remove (Fragment fragment) { steps.Add (() => manager.Remove (fragment)); return this; }
-		public FragmentTransaction Replace (int containerViewId, Fragment fragment)
-		{
-			steps.Add (() => {
-				foreach (var f in manager.Fragments.Where (f => f.ContainerId == containerViewId).ToList ())
-					manager.Remove (f);
-				manager.Add (fragment, containerViewId, null);
-			});
-			return this;
-		}
 
 		public int Commit ()
 		{

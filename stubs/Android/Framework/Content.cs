@@ -121,7 +121,6 @@ namespace Android.Content
 		ISharedPreferencesEditor PutInt (string key, int value);
 		ISharedPreferencesEditor PutLong (string key, long value);
 		ISharedPreferencesEditor PutString (string key, string value);
-		ISharedPreferencesEditor Remove (string key);
 		void Apply ();
 		bool Commit ();
 	}
@@ -161,7 +160,6 @@ namespace Android.Content
 		public ISharedPreferencesEditor PutInt (string key, int value) => Put (key, value);
 		public ISharedPreferencesEditor PutLong (string key, long value) => Put (key, value);
 		public ISharedPreferencesEditor PutString (string key, string value) => Put (key, value);
-		public ISharedPreferencesEditor Remove (string key) { lock (values) values.Remove (key); return this; }
 		public void Apply () => Commit ();
 
 		public bool Commit ()

@@ -32,14 +32,12 @@ namespace Android.Views
 		public virtual bool Enabled { get; set; } = true;
 		public ViewGroup Parent { get; internal set; }
 		public Android.Graphics.Drawables.Drawable Background { get; set; } = new Android.Graphics.Drawables.ColorDrawable ();
-		public Java.Lang.Object Tag { get; set; }
 
 		public event EventHandler Click;
 
 		public void SetOnTouchListener (IOnTouchListener l) => touchListener = l;
 		public void SetBackgroundColor (Android.Graphics.Color color) => Background = new Android.Graphics.Drawables.ColorDrawable (color);
 		public void RequestLayout () { }
-		public void Invalidate () { }
 
 		/// <summary>A tap: touch listeners see it, then Click runs when the view is enabled.</summary>
 		public virtual bool PerformClick ()
@@ -132,8 +130,6 @@ namespace Android.Views
 		readonly Context context;
 
 		public LayoutInflater (Context context) { this.context = context; }
-
-		public static LayoutInflater From (Context context) => new LayoutInflater (context);
 
 		public View Inflate (int resource, ViewGroup root) => Inflate (resource, root, root != null);
 

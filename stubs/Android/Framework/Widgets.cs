@@ -341,13 +341,10 @@ namespace Android.Graphics
 		public static Color Red => new Color (unchecked ((int) 0xFFFF0000));
 		public static Color Green => new Color (unchecked ((int) 0xFF008000));
 		public static Color White => new Color (unchecked ((int) 0xFFFFFFFF));
-		public static Color Black => new Color (unchecked ((int) 0xFF000000));
-		public static Color Gray => new Color (unchecked ((int) 0xFF808080));
 		public static Color Gold => new Color (unchecked ((int) 0xFFFFD700));
 		public static Color LightGray => new Color (unchecked ((int) 0xFFD3D3D3));
 		public static Color Yellow => new Color (unchecked ((int) 0xFFFFFF00));
 		public static Color AntiqueWhite => new Color (unchecked ((int) 0xFFFAEBD7));
-		public static Color Transparent => new Color (0);
 		public static Color ParseColor (string colorString) => new Color (unchecked ((int) Convert.ToUInt32 (colorString.TrimStart ('#').PadLeft (8, 'F'), 16)));
 	}
 
