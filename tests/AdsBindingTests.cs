@@ -87,4 +87,14 @@ public class AdsBindingTests
 		Assert.Equal ("com/talvivik/android/TalvivikAds", call.ClassName);
 		Assert.Equal ("()V", call.Signature);
 	}
+
+	[Fact]
+	public void ListenerInvokerRefusesAnObjectOfAnotherJavaClass ()
+	{
+		var other = JNIEnv.NewJObject ("java/lang/String", "not a listener");
+		var e = Assert.ThrowsAny<Exception> (() => Java.Lang.Object.GetObject<ITalvivikAdBannerListener> (other.Handle, JniHandleOwnership.DoNotTransfer));
+		Assert.IsType<InvalidCastException> (e.InnerException ?? e);
+		var listener = JNIEnv.NewJObject ("com/talvivik/android/ads/TalvivikAdBannerListener");
+		Assert.NotNull (Java.Lang.Object.GetObject<ITalvivikAdBannerListener> (listener.Handle, JniHandleOwnership.DoNotTransfer));
+	}
 }

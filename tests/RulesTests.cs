@@ -8,12 +8,14 @@ namespace Tests;
 public class RulesTests : AppTest
 {
 	[Fact]
-	public void AnErrorReplyIsAFailureWithItsMessageAndNoData ()
+	public void AnErrorReplyIsAFailureWithItsMessageAndNoReplyThrows ()
 	{
 		var wrong = new JsonResponse (Database.Login ("1", "not-alices"));
 		Assert.False (wrong.success);
 		Assert.Equal ("wrong password", wrong.errorMsg);
 		Assert.Equal ("", wrong.data);
+		// No reply at all (Database's empty string) throws, which CreateAccount's retry relies on.
+		Assert.ThrowsAny<Exception> (() => new JsonResponse (""));
 	}
 
 	[Fact]
