@@ -275,6 +275,82 @@ namespace Com.Google.Android.Exoplayer2 {
 			}
 		}
 
+		static IntPtr id_enable_arrayLcom_google_android_exoplayer2_Format_Lcom_google_android_exoplayer2_source_SampleStream_JZJ;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.exoplayer2']/class[@name='BaseRenderer']/method[@name='enable' and count(parameter)=5]"
+		[Register ("enable", "([Lcom/google/android/exoplayer2/Format;Lcom/google/android/exoplayer2/source/SampleStream;JZJ)V", "")]
+		public unsafe void Enable (global::Com.Google.Android.Exoplayer2.Format[] p0, global::Com.Google.Android.Exoplayer2.Source.ISampleStream p1, long p2, bool p3, long p4)
+		{
+			if (id_enable_arrayLcom_google_android_exoplayer2_Format_Lcom_google_android_exoplayer2_source_SampleStream_JZJ == IntPtr.Zero)
+				id_enable_arrayLcom_google_android_exoplayer2_Format_Lcom_google_android_exoplayer2_source_SampleStream_JZJ = JNIEnv.GetMethodID (class_ref, "enable", "([Lcom/google/android/exoplayer2/Format;Lcom/google/android/exoplayer2/source/SampleStream;JZJ)V");
+			IntPtr native_p0 = JNIEnv.NewArray (p0);
+			try {
+				JValue* __args = stackalloc JValue [5];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (p3);
+				__args [4] = new JValue (p4);
+				JNIEnv.CallVoidMethod (Handle, id_enable_arrayLcom_google_android_exoplayer2_Format_Lcom_google_android_exoplayer2_source_SampleStream_JZJ, __args);
+			} finally {
+				if (p0 != null) {
+					JNIEnv.CopyArray (native_p0, p0);
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
+			}
+		}
+
+		static IntPtr id_replaceStream_arrayLcom_google_android_exoplayer2_Format_Lcom_google_android_exoplayer2_source_SampleStream_J;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.exoplayer2']/class[@name='BaseRenderer']/method[@name='replaceStream' and count(parameter)=3]"
+		[Register ("replaceStream", "([Lcom/google/android/exoplayer2/Format;Lcom/google/android/exoplayer2/source/SampleStream;J)V", "")]
+		public unsafe void ReplaceStream (global::Com.Google.Android.Exoplayer2.Format[] p0, global::Com.Google.Android.Exoplayer2.Source.ISampleStream p1, long p2)
+		{
+			if (id_replaceStream_arrayLcom_google_android_exoplayer2_Format_Lcom_google_android_exoplayer2_source_SampleStream_J == IntPtr.Zero)
+				id_replaceStream_arrayLcom_google_android_exoplayer2_Format_Lcom_google_android_exoplayer2_source_SampleStream_J = JNIEnv.GetMethodID (class_ref, "replaceStream", "([Lcom/google/android/exoplayer2/Format;Lcom/google/android/exoplayer2/source/SampleStream;J)V");
+			IntPtr native_p0 = JNIEnv.NewArray (p0);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				JNIEnv.CallVoidMethod (Handle, id_replaceStream_arrayLcom_google_android_exoplayer2_Format_Lcom_google_android_exoplayer2_source_SampleStream_J, __args);
+			} finally {
+				if (p0 != null) {
+					JNIEnv.CopyArray (native_p0, p0);
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
+			}
+		}
+
+		static IntPtr id_resetPosition_J;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.exoplayer2']/class[@name='BaseRenderer']/method[@name='resetPosition' and count(parameter)=1 and parameter[1][@type='long']]"
+		[Register ("resetPosition", "(J)V", "")]
+		public unsafe void ResetPosition (long p0)
+		{
+			if (id_resetPosition_J == IntPtr.Zero)
+				id_resetPosition_J = JNIEnv.GetMethodID (class_ref, "resetPosition", "(J)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				JNIEnv.CallVoidMethod (Handle, id_resetPosition_J, __args);
+			} finally {
+			}
+		}
+
+		static IntPtr id_setIndex_I;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.exoplayer2']/class[@name='BaseRenderer']/method[@name='setIndex' and count(parameter)=1 and parameter[1][@type='int']]"
+		[Register ("setIndex", "(I)V", "")]
+		public unsafe void SetIndex (int p0)
+		{
+			if (id_setIndex_I == IntPtr.Zero)
+				id_setIndex_I = JNIEnv.GetMethodID (class_ref, "setIndex", "(I)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				JNIEnv.CallVoidMethod (Handle, id_setIndex_I, __args);
+			} finally {
+			}
+		}
+
 #pragma warning disable 0169
 		static Delegate cb_handleMessage_ILjava_lang_Object_;
 #pragma warning restore 0169
@@ -302,6 +378,25 @@ namespace Com.Google.Android.Exoplayer2 {
 			__this.HandleMessage (p0, p1);
 		}
 #pragma warning restore 0169
+
+		static IntPtr id_handleMessage_ILjava_lang_Object_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.exoplayer2']/class[@name='BaseRenderer']/method[@name='handleMessage' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='java.lang.Object']]"
+		[Register ("handleMessage", "(ILjava/lang/Object;)V", "GetHandleMessage_ILjava_lang_Object_Handler")]
+		public virtual unsafe void HandleMessage (int p0, global::Java.Lang.Object p1)
+		{
+			if (id_handleMessage_ILjava_lang_Object_ == IntPtr.Zero)
+				id_handleMessage_ILjava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "handleMessage", "(ILjava/lang/Object;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_handleMessage_ILjava_lang_Object_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "handleMessage", "(ILjava/lang/Object;)V"), __args);
+			} finally {
+			}
+		}
 
 		static IntPtr id_maybeThrowStreamError;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.exoplayer2']/class[@name='BaseRenderer']/method[@name='maybeThrowStreamError' and count(parameter)=0]"
@@ -388,6 +483,24 @@ namespace Com.Google.Android.Exoplayer2 {
 		}
 #pragma warning restore 0169
 
+		static IntPtr id_onEnabled_Z;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.exoplayer2']/class[@name='BaseRenderer']/method[@name='onEnabled' and count(parameter)=1 and parameter[1][@type='boolean']]"
+		[Register ("onEnabled", "(Z)V", "GetOnEnabled_ZHandler")]
+		protected virtual unsafe void OnEnabled (bool p0)
+		{
+			if (id_onEnabled_Z == IntPtr.Zero)
+				id_onEnabled_Z = JNIEnv.GetMethodID (class_ref, "onEnabled", "(Z)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_onEnabled_Z, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onEnabled", "(Z)V"), __args);
+			} finally {
+			}
+		}
+
 #pragma warning disable 0169
 		static Delegate cb_onPositionReset_JZ;
 #pragma warning restore 0169
@@ -412,6 +525,25 @@ namespace Com.Google.Android.Exoplayer2 {
 			__this.OnPositionReset (p0, p1);
 		}
 #pragma warning restore 0169
+
+		static IntPtr id_onPositionReset_JZ;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.exoplayer2']/class[@name='BaseRenderer']/method[@name='onPositionReset' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='boolean']]"
+		[Register ("onPositionReset", "(JZ)V", "GetOnPositionReset_JZHandler")]
+		protected virtual unsafe void OnPositionReset (long p0, bool p1)
+		{
+			if (id_onPositionReset_JZ == IntPtr.Zero)
+				id_onPositionReset_JZ = JNIEnv.GetMethodID (class_ref, "onPositionReset", "(JZ)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_onPositionReset_JZ, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onPositionReset", "(JZ)V"), __args);
+			} finally {
+			}
+		}
 
 #pragma warning disable 0169
 		static Delegate cb_onStarted;
@@ -524,6 +656,29 @@ namespace Com.Google.Android.Exoplayer2 {
 		}
 #pragma warning restore 0169
 
+		static IntPtr id_onStreamChanged_arrayLcom_google_android_exoplayer2_Format_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.exoplayer2']/class[@name='BaseRenderer']/method[@name='onStreamChanged' and count(parameter)=1 and parameter[1][@type='com.google.android.exoplayer2.Format[]']]"
+		[Register ("onStreamChanged", "([Lcom/google/android/exoplayer2/Format;)V", "GetOnStreamChanged_arrayLcom_google_android_exoplayer2_Format_Handler")]
+		protected virtual unsafe void OnStreamChanged (global::Com.Google.Android.Exoplayer2.Format[] p0)
+		{
+			if (id_onStreamChanged_arrayLcom_google_android_exoplayer2_Format_ == IntPtr.Zero)
+				id_onStreamChanged_arrayLcom_google_android_exoplayer2_Format_ = JNIEnv.GetMethodID (class_ref, "onStreamChanged", "([Lcom/google/android/exoplayer2/Format;)V");
+			IntPtr native_p0 = JNIEnv.NewArray (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_onStreamChanged_arrayLcom_google_android_exoplayer2_Format_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onStreamChanged", "([Lcom/google/android/exoplayer2/Format;)V"), __args);
+			} finally {
+				if (p0 != null) {
+					JNIEnv.CopyArray (native_p0, p0);
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
+			}
+		}
+
 		static IntPtr id_setCurrentStreamIsFinal;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.exoplayer2']/class[@name='BaseRenderer']/method[@name='setCurrentStreamIsFinal' and count(parameter)=0]"
 		[Register ("setCurrentStreamIsFinal", "()V", "")]
@@ -561,6 +716,24 @@ namespace Com.Google.Android.Exoplayer2 {
 			__this.SkipToKeyframeBefore (p0);
 		}
 #pragma warning restore 0169
+
+		static IntPtr id_skipToKeyframeBefore_J;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.exoplayer2']/class[@name='BaseRenderer']/method[@name='skipToKeyframeBefore' and count(parameter)=1 and parameter[1][@type='long']]"
+		[Register ("skipToKeyframeBefore", "(J)V", "GetSkipToKeyframeBefore_JHandler")]
+		protected virtual unsafe void SkipToKeyframeBefore (long p0)
+		{
+			if (id_skipToKeyframeBefore_J == IntPtr.Zero)
+				id_skipToKeyframeBefore_J = JNIEnv.GetMethodID (class_ref, "skipToKeyframeBefore", "(J)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_skipToKeyframeBefore_J, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "skipToKeyframeBefore", "(J)V"), __args);
+			} finally {
+			}
+		}
 
 		static IntPtr id_start;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.exoplayer2']/class[@name='BaseRenderer']/method[@name='start' and count(parameter)=0]"

@@ -206,6 +206,22 @@ namespace Com.Google.Android.Exoplayer2
 		}
 #pragma warning restore 0169
 
+		public unsafe void OnTracksSelected (IRenderer[] p0, Com.Google.Android.Exoplayer2.Source.TrackGroupArray p1, Com.Google.Android.Exoplayer2.Trackselection.TrackSelections p2)
+		{
+			if (id_onTracksSelected_arrayLcom_google_android_exoplayer2_Renderer_Lcom_google_android_exoplayer2_source_TrackGroupArray_Lcom_google_android_exoplayer2_trackselection_TrackSelections_ == IntPtr.Zero)
+				id_onTracksSelected_arrayLcom_google_android_exoplayer2_Renderer_Lcom_google_android_exoplayer2_source_TrackGroupArray_Lcom_google_android_exoplayer2_trackselection_TrackSelections_ = JNIEnv.GetMethodID (class_ref_, "onTracksSelected", "([Lcom/google/android/exoplayer2/Renderer;Lcom/google/android/exoplayer2/source/TrackGroupArray;Lcom/google/android/exoplayer2/trackselection/TrackSelections;)V");
+			IntPtr native_p0 = JNIEnv.NewArray (p0);
+			JValue* __args = stackalloc JValue [3];
+			__args [0] = new JValue (native_p0);
+			__args [1] = new JValue (p1);
+			__args [2] = new JValue (p2);
+			JNIEnv.CallVoidMethod (Handle, id_onTracksSelected_arrayLcom_google_android_exoplayer2_Renderer_Lcom_google_android_exoplayer2_source_TrackGroupArray_Lcom_google_android_exoplayer2_trackselection_TrackSelections_, __args);
+			if (p0 != null) {
+				JNIEnv.CopyArray (native_p0, p0);
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
 		static Delegate cb_shouldContinueLoading_J;
 #pragma warning disable 0169
 		static Delegate GetShouldContinueLoading_JHandler ()
@@ -222,6 +238,15 @@ namespace Com.Google.Android.Exoplayer2
 		}
 #pragma warning restore 0169
 
+		public unsafe bool ShouldContinueLoading (long p0)
+		{
+			if (id_shouldContinueLoading_J == IntPtr.Zero)
+				id_shouldContinueLoading_J = JNIEnv.GetMethodID (class_ref_, "shouldContinueLoading", "(J)Z");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			return JNIEnv.CallBooleanMethod (Handle, id_shouldContinueLoading_J, __args);
+		}
+
 		static Delegate cb_shouldStartPlayback_JZ;
 #pragma warning disable 0169
 		static Delegate GetShouldStartPlayback_JZHandler ()
@@ -237,6 +262,16 @@ namespace Com.Google.Android.Exoplayer2
 			return __this.ShouldStartPlayback (p0, p1);
 		}
 #pragma warning restore 0169
+
+		public unsafe bool ShouldStartPlayback (long p0, bool p1)
+		{
+			if (id_shouldStartPlayback_JZ == IntPtr.Zero)
+				id_shouldStartPlayback_JZ = JNIEnv.GetMethodID (class_ref_, "shouldStartPlayback", "(JZ)Z");
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (p1);
+			return JNIEnv.CallBooleanMethod (Handle, id_shouldStartPlayback_JZ, __args);
+		}
 	}
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.google.android.exoplayer2']/class[@name='ExoPlayerLibraryInfo']"

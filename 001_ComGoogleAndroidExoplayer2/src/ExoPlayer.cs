@@ -474,11 +474,18 @@ namespace Com.Google.Android.Exoplayer2
 		/// differ: ()Z and (Z)V.
 		/// </summary>
 		IntPtr id_setPlayWhenReady_Z;
-		public bool PlayWhenReady {
+		public unsafe bool PlayWhenReady {
 			get {
 				if (id_getPlayWhenReady == IntPtr.Zero)
 					id_getPlayWhenReady = JNIEnv.GetMethodID (class_ref, "getPlayWhenReady", "()Z");
 				return JNIEnv.CallBooleanMethod (Handle, id_getPlayWhenReady);
+			}
+			set {
+				if (id_setPlayWhenReady_Z == IntPtr.Zero)
+					id_setPlayWhenReady_Z = JNIEnv.GetMethodID (class_ref, "setPlayWhenReady", "(Z)V");
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (value);
+				JNIEnv.CallVoidMethod (Handle, id_setPlayWhenReady_Z, __args);
 			}
 		}
 
@@ -524,6 +531,14 @@ namespace Com.Google.Android.Exoplayer2
 		}
 
 		IntPtr id_addListener_Lcom_google_android_exoplayer2_ExoPlayer_EventListener_;
+		public unsafe void AddListener (global::Com.Google.Android.Exoplayer2.IExoPlayerEventListener p0)
+		{
+			if (id_addListener_Lcom_google_android_exoplayer2_ExoPlayer_EventListener_ == IntPtr.Zero)
+				id_addListener_Lcom_google_android_exoplayer2_ExoPlayer_EventListener_ = JNIEnv.GetMethodID (class_ref, "addListener", "(Lcom/google/android/exoplayer2/ExoPlayer$EventListener;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			JNIEnv.CallVoidMethod (Handle, id_addListener_Lcom_google_android_exoplayer2_ExoPlayer_EventListener_, __args);
+		}
 
 		static Delegate cb_blockingSendMessages_arrayLcom_google_android_exoplayer2_ExoPlayer_ExoPlayerMessage_;
 		static Delegate GetBlockingSendMessages_arrayLcom_google_android_exoplayer2_ExoPlayer_ExoPlayerMessage_Handler ()
@@ -548,6 +563,19 @@ namespace Com.Google.Android.Exoplayer2
 		}
 
 		IntPtr id_blockingSendMessages_arrayLcom_google_android_exoplayer2_ExoPlayer_ExoPlayerMessage_;
+		public unsafe void BlockingSendMessages (params global::Com.Google.Android.Exoplayer2.ExoPlayerExoPlayerMessage[] p0)
+		{
+			if (id_blockingSendMessages_arrayLcom_google_android_exoplayer2_ExoPlayer_ExoPlayerMessage_ == IntPtr.Zero)
+				id_blockingSendMessages_arrayLcom_google_android_exoplayer2_ExoPlayer_ExoPlayerMessage_ = JNIEnv.GetMethodID (class_ref, "blockingSendMessages", "([Lcom/google/android/exoplayer2/ExoPlayer$ExoPlayerMessage;)V");
+			IntPtr native_p0 = JNIEnv.NewArray (p0);
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (native_p0);
+			JNIEnv.CallVoidMethod (Handle, id_blockingSendMessages_arrayLcom_google_android_exoplayer2_ExoPlayer_ExoPlayerMessage_, __args);
+			if (p0 != null) {
+				JNIEnv.CopyArray (native_p0, p0);
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 
 		static Delegate cb_prepare_Lcom_google_android_exoplayer2_source_MediaSource_;
 		static Delegate GetPrepare_Lcom_google_android_exoplayer2_source_MediaSource_Handler ()
@@ -569,6 +597,14 @@ namespace Com.Google.Android.Exoplayer2
 		}
 
 		IntPtr id_prepare_Lcom_google_android_exoplayer2_source_MediaSource_;
+		public unsafe void Prepare (global::Com.Google.Android.Exoplayer2.Source.IMediaSource p0)
+		{
+			if (id_prepare_Lcom_google_android_exoplayer2_source_MediaSource_ == IntPtr.Zero)
+				id_prepare_Lcom_google_android_exoplayer2_source_MediaSource_ = JNIEnv.GetMethodID (class_ref, "prepare", "(Lcom/google/android/exoplayer2/source/MediaSource;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			JNIEnv.CallVoidMethod (Handle, id_prepare_Lcom_google_android_exoplayer2_source_MediaSource_, __args);
+		}
 
 		static Delegate cb_prepare_Lcom_google_android_exoplayer2_source_MediaSource_ZZ;
 		static Delegate GetPrepare_Lcom_google_android_exoplayer2_source_MediaSource_ZZHandler ()
@@ -590,6 +626,16 @@ namespace Com.Google.Android.Exoplayer2
 		}
 
 		IntPtr id_prepare_Lcom_google_android_exoplayer2_source_MediaSource_ZZ;
+		public unsafe void Prepare (global::Com.Google.Android.Exoplayer2.Source.IMediaSource p0, bool p1, bool p2)
+		{
+			if (id_prepare_Lcom_google_android_exoplayer2_source_MediaSource_ZZ == IntPtr.Zero)
+				id_prepare_Lcom_google_android_exoplayer2_source_MediaSource_ZZ = JNIEnv.GetMethodID (class_ref, "prepare", "(Lcom/google/android/exoplayer2/source/MediaSource;ZZ)V");
+			JValue* __args = stackalloc JValue [3];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (p1);
+			__args [2] = new JValue (p2);
+			JNIEnv.CallVoidMethod (Handle, id_prepare_Lcom_google_android_exoplayer2_source_MediaSource_ZZ, __args);
+		}
 
 		static Delegate cb_release;
 		static Delegate GetReleaseHandler ()
@@ -635,6 +681,14 @@ namespace Com.Google.Android.Exoplayer2
 		}
 
 		IntPtr id_removeListener_Lcom_google_android_exoplayer2_ExoPlayer_EventListener_;
+		public unsafe void RemoveListener (global::Com.Google.Android.Exoplayer2.IExoPlayerEventListener p0)
+		{
+			if (id_removeListener_Lcom_google_android_exoplayer2_ExoPlayer_EventListener_ == IntPtr.Zero)
+				id_removeListener_Lcom_google_android_exoplayer2_ExoPlayer_EventListener_ = JNIEnv.GetMethodID (class_ref, "removeListener", "(Lcom/google/android/exoplayer2/ExoPlayer$EventListener;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			JNIEnv.CallVoidMethod (Handle, id_removeListener_Lcom_google_android_exoplayer2_ExoPlayer_EventListener_, __args);
+		}
 
 		static Delegate cb_seekTo_IJ;
 		static Delegate GetSeekTo_IJHandler ()
@@ -655,6 +709,15 @@ namespace Com.Google.Android.Exoplayer2
 		}
 
 		IntPtr id_seekTo_IJ;
+		public unsafe void SeekTo (int p0, long p1)
+		{
+			if (id_seekTo_IJ == IntPtr.Zero)
+				id_seekTo_IJ = JNIEnv.GetMethodID (class_ref, "seekTo", "(IJ)V");
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (p1);
+			JNIEnv.CallVoidMethod (Handle, id_seekTo_IJ, __args);
+		}
 
 		static Delegate cb_seekTo_J;
 		static Delegate GetSeekTo_JHandler ()
@@ -675,6 +738,14 @@ namespace Com.Google.Android.Exoplayer2
 		}
 
 		IntPtr id_seekTo_J;
+		public unsafe void SeekTo (long p0)
+		{
+			if (id_seekTo_J == IntPtr.Zero)
+				id_seekTo_J = JNIEnv.GetMethodID (class_ref, "seekTo", "(J)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			JNIEnv.CallVoidMethod (Handle, id_seekTo_J, __args);
+		}
 
 		static Delegate cb_seekToDefaultPosition;
 		static Delegate GetSeekToDefaultPositionHandler ()
@@ -720,6 +791,14 @@ namespace Com.Google.Android.Exoplayer2
 		}
 
 		IntPtr id_seekToDefaultPosition_I;
+		public unsafe void SeekToDefaultPosition (int p0)
+		{
+			if (id_seekToDefaultPosition_I == IntPtr.Zero)
+				id_seekToDefaultPosition_I = JNIEnv.GetMethodID (class_ref, "seekToDefaultPosition", "(I)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			JNIEnv.CallVoidMethod (Handle, id_seekToDefaultPosition_I, __args);
+		}
 
 		static Delegate cb_sendMessages_arrayLcom_google_android_exoplayer2_ExoPlayer_ExoPlayerMessage_;
 		static Delegate GetSendMessages_arrayLcom_google_android_exoplayer2_ExoPlayer_ExoPlayerMessage_Handler ()
@@ -741,6 +820,19 @@ namespace Com.Google.Android.Exoplayer2
 		}
 
 		IntPtr id_sendMessages_arrayLcom_google_android_exoplayer2_ExoPlayer_ExoPlayerMessage_;
+		public unsafe void SendMessages (params global::Com.Google.Android.Exoplayer2.ExoPlayerExoPlayerMessage[] p0)
+		{
+			if (id_sendMessages_arrayLcom_google_android_exoplayer2_ExoPlayer_ExoPlayerMessage_ == IntPtr.Zero)
+				id_sendMessages_arrayLcom_google_android_exoplayer2_ExoPlayer_ExoPlayerMessage_ = JNIEnv.GetMethodID (class_ref, "sendMessages", "([Lcom/google/android/exoplayer2/ExoPlayer$ExoPlayerMessage;)V");
+			IntPtr native_p0 = JNIEnv.NewArray (p0);
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (native_p0);
+			JNIEnv.CallVoidMethod (Handle, id_sendMessages_arrayLcom_google_android_exoplayer2_ExoPlayer_ExoPlayerMessage_, __args);
+			if (p0 != null) {
+				JNIEnv.CopyArray (native_p0, p0);
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 
 		static Delegate cb_stop;
 		static Delegate GetStopHandler ()

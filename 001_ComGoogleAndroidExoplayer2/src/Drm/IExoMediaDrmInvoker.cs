@@ -220,7 +220,7 @@ namespace Com.Google.Android.Exoplayer2.Drm
         /// managed array and deletes the temporary, even if the call throws. When sessionId is null
         /// the finally block does nothing.
         /// </summary>
-        public Android.Media.MediaCrypto CreateMediaCrypto (Java.Util.UUID uuid, byte[] sessionId)
+        public global::Android.Media.MediaCrypto CreateMediaCrypto (Java.Util.UUID uuid, byte[] sessionId)
         {
             if (id_createMediaCrypto_Ljava_util_UUID_arrayB == IntPtr.Zero)
                 id_createMediaCrypto_Ljava_util_UUID_arrayB = JNIEnv.GetMethodID (class_ref, "createMediaCrypto", "(Ljava/util/UUID;[B)Landroid/media/MediaCrypto;");
@@ -229,7 +229,7 @@ namespace Com.Google.Android.Exoplayer2.Drm
                 // JValue(uuid) passes the UUID's existing handle directly; the returned
                 // MediaCrypto takes ownership of the result's local reference through
                 // TransferLocalRef.
-                return global::Java.Lang.Object.GetObject<Android.Media.MediaCrypto> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_createMediaCrypto_Ljava_util_UUID_arrayB, new JValue(uuid), new JValue (native_sessionId)), JniHandleOwnership.TransferLocalRef);
+                return global::Java.Lang.Object.GetObject<global::Android.Media.MediaCrypto> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_createMediaCrypto_Ljava_util_UUID_arrayB, new JValue(uuid), new JValue (native_sessionId)), JniHandleOwnership.TransferLocalRef);
             } finally {
                 if (sessionId != null) {
                     JNIEnv.CopyArray (native_sessionId, sessionId);

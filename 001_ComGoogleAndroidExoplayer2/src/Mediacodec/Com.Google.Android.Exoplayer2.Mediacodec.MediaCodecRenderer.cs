@@ -628,6 +628,21 @@ namespace Com.Google.Android.Exoplayer2.Mediacodec
 			__this.Render (p0, p1);
 		}
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.exoplayer2.mediacodec']/class[@name='MediaCodecRenderer']/method[@name='render' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='long']]"
+		[Register ("render", "(JJ)V", "GetRender_JJHandler")]
+		public sealed override unsafe void Render (long p0, long p1)
+		{
+			if (id_render_JJ == IntPtr.Zero)
+				id_render_JJ = JNIEnv.GetMethodID (class_ref, "render", "(JJ)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_render_JJ, __args);
+			} finally {
+			}
+		}
+
 		/// <summary>
 		/// Connector and method ID for shouldInitCodec, a boolean hook a subclass may override.
 		/// </summary>
@@ -697,6 +712,20 @@ namespace Com.Google.Android.Exoplayer2.Mediacodec
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.exoplayer2.mediacodec']/class[@name='MediaCodecRenderer']/method[@name='supportsFormat' and count(parameter)=2 and parameter[1][@type='com.google.android.exoplayer2.mediacodec.MediaCodecSelector'] and parameter[2][@type='com.google.android.exoplayer2.Format']]"
 		[Register ("supportsFormat", "(Lcom/google/android/exoplayer2/mediacodec/MediaCodecSelector;Lcom/google/android/exoplayer2/Format;)I", "GetSupportsFormat_Lcom_google_android_exoplayer2_mediacodec_MediaCodecSelector_Lcom_google_android_exoplayer2_Format_Handler")]
 		protected abstract int SupportsFormat (global::Com.Google.Android.Exoplayer2.Mediacodec.IMediaCodecSelector p0, global::Com.Google.Android.Exoplayer2.Format p1);
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.exoplayer2.mediacodec']/class[@name='MediaCodecRenderer']/method[@name='supportsFormat' and count(parameter)=1 and parameter[1][@type='com.google.android.exoplayer2.Format']]"
+		[Register ("supportsFormat", "(Lcom/google/android/exoplayer2/Format;)I", "")]
+		public sealed override unsafe int SupportsFormat (global::Com.Google.Android.Exoplayer2.Format p0)
+		{
+			if (id_supportsFormat_Lcom_google_android_exoplayer2_Format_ == IntPtr.Zero)
+				id_supportsFormat_Lcom_google_android_exoplayer2_Format_ = JNIEnv.GetMethodID (class_ref, "supportsFormat", "(Lcom/google/android/exoplayer2/Format;)I");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				return JNIEnv.CallIntMethod  (((global::Java.Lang.Object) this).Handle, id_supportsFormat_Lcom_google_android_exoplayer2_Format_, __args);
+			} finally {
+			}
+		}
 
 		/// <summary>
 		/// Method ID for supportsMixedMimeTypeAdaptation. The member is sealed here and has no

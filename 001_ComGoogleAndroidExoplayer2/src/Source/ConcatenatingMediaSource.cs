@@ -172,6 +172,49 @@ namespace Com.Google.Android.Exoplayer2.Source
             /// after the index and the object to fill.
             /// </summary>
             static IntPtr id_getWindow_ILcom_google_android_exoplayer2_Timeline_Window_Z;
+
+            [Register ("getIndexOfPeriod", "(Ljava/lang/Object;)I", "GetGetIndexOfPeriod_Ljava_lang_Object_Handler")]
+            public override unsafe int GetIndexOfPeriod (global::Java.Lang.Object p0)
+            {
+                if (id_getIndexOfPeriod_Ljava_lang_Object_ == IntPtr.Zero)
+                    id_getIndexOfPeriod_Ljava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "getIndexOfPeriod", "(Ljava/lang/Object;)I");
+                try {
+                    JValue* __args = stackalloc JValue [1];
+                    __args [0] = new JValue (p0);
+                    return JNIEnv.CallIntMethod (Handle, id_getIndexOfPeriod_Ljava_lang_Object_, __args);
+                } finally {
+                }
+            }
+
+            [Register ("getPeriod", "(ILcom/google/android/exoplayer2/Timeline$Period;Z)Lcom/google/android/exoplayer2/Timeline$Period;", "GetGetPeriod_ILcom_google_android_exoplayer2_Timeline_Period_ZHandler")]
+            public override unsafe global::Com.Google.Android.Exoplayer2.Timeline.Period GetPeriod (int p0, global::Com.Google.Android.Exoplayer2.Timeline.Period p1, bool p2)
+            {
+                if (id_getPeriod_ILcom_google_android_exoplayer2_Timeline_Period_Z == IntPtr.Zero)
+                    id_getPeriod_ILcom_google_android_exoplayer2_Timeline_Period_Z = JNIEnv.GetMethodID (class_ref, "getPeriod", "(ILcom/google/android/exoplayer2/Timeline$Period;Z)Lcom/google/android/exoplayer2/Timeline$Period;");
+                try {
+                    JValue* __args = stackalloc JValue [3];
+                    __args [0] = new JValue (p0);
+                    __args [1] = new JValue (p1);
+                    __args [2] = new JValue (p2);
+                    return global::Java.Lang.Object.GetObject<global::Com.Google.Android.Exoplayer2.Timeline.Period> (JNIEnv.CallObjectMethod (Handle, id_getPeriod_ILcom_google_android_exoplayer2_Timeline_Period_Z, __args), JniHandleOwnership.TransferLocalRef);
+                } finally {
+                }
+            }
+
+            [Register ("getWindow", "(ILcom/google/android/exoplayer2/Timeline$Window;Z)Lcom/google/android/exoplayer2/Timeline$Window;", "GetGetWindow_ILcom_google_android_exoplayer2_Timeline_Window_ZHandler")]
+            public override unsafe global::Com.Google.Android.Exoplayer2.Timeline.Window GetWindow (int p0, global::Com.Google.Android.Exoplayer2.Timeline.Window p1, bool p2)
+            {
+                if (id_getWindow_ILcom_google_android_exoplayer2_Timeline_Window_Z == IntPtr.Zero)
+                    id_getWindow_ILcom_google_android_exoplayer2_Timeline_Window_Z = JNIEnv.GetMethodID (class_ref, "getWindow", "(ILcom/google/android/exoplayer2/Timeline$Window;Z)Lcom/google/android/exoplayer2/Timeline$Window;");
+                try {
+                    JValue* __args = stackalloc JValue [3];
+                    __args [0] = new JValue (p0);
+                    __args [1] = new JValue (p1);
+                    __args [2] = new JValue (p2);
+                    return global::Java.Lang.Object.GetObject<global::Com.Google.Android.Exoplayer2.Timeline.Window> (JNIEnv.CallObjectMethod (Handle, id_getWindow_ILcom_google_android_exoplayer2_Timeline_Window_Z, __args), JniHandleOwnership.TransferLocalRef);
+                } finally {
+                }
+            }
         }
     }
 }

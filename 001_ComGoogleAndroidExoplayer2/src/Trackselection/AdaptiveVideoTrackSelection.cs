@@ -15,7 +15,7 @@ using Java.Lang;
 namespace Com.Google.Android.Exoplayer2.Trackselection {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.google.android.exoplayer2.trackselection']/class[@name='AdaptiveVideoTrackSelection']"
 	[global::Android.Runtime.Register ("com/google/android/exoplayer2/trackselection/AdaptiveVideoTrackSelection", DoNotGenerateAcw=true)]
-	public class AdaptiveVideoTrackSelection : global::Com.Google.Android.Exoplayer2.Trackselection.BaseTrackSelection {
+	public partial class AdaptiveVideoTrackSelection : global::Com.Google.Android.Exoplayer2.Trackselection.BaseTrackSelection {
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.google.android.exoplayer2.trackselection']/class[@name='AdaptiveVideoTrackSelection']/field[@name='DEFAULT_BANDWIDTH_FRACTION']"
 		[Register ("DEFAULT_BANDWIDTH_FRACTION")]
 		public const float DefaultBandwidthFraction = (float) 0.75;
@@ -216,10 +216,25 @@ namespace Com.Google.Android.Exoplayer2.Trackselection {
 		#pragma warning restore 0169
 
 		static IntPtr id_updateSelectedTrack_J;
+		[Register ("updateSelectedTrack", "(J)V", "GetUpdateSelectedTrack_JHandler")]
+		public override unsafe void UpdateSelectedTrack (long p0)
+		{
+			if (id_updateSelectedTrack_J == IntPtr.Zero)
+				id_updateSelectedTrack_J = JNIEnv.GetMethodID (class_ref, "updateSelectedTrack", "(J)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_updateSelectedTrack_J, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "updateSelectedTrack", "(J)V"), __args);
+			} finally {
+			}
+		}
 
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.google.android.exoplayer2.trackselection']/class[@name='AdaptiveVideoTrackSelection.Factory']"
 		[global::Android.Runtime.Register ("com/google/android/exoplayer2/trackselection/AdaptiveVideoTrackSelection$Factory", DoNotGenerateAcw=true)]
-		public sealed class Factory : global::Java.Lang.Object, global::Com.Google.Android.Exoplayer2.Trackselection.ITrackSelectionFactory {
+		public sealed partial class Factory : global::Java.Lang.Object, global::Com.Google.Android.Exoplayer2.Trackselection.ITrackSelectionFactory {
 
 			static IntPtr id_ctor_Lcom_google_android_exoplayer2_upstream_BandwidthMeter_;
 			static IntPtr id_ctor_Lcom_google_android_exoplayer2_upstream_BandwidthMeter_IIIIF;

@@ -61,6 +61,18 @@ namespace Com.Google.Android.Exoplayer2.Trackselection {
 		}
 
 		static IntPtr id_updateSelectedTrack_J;
+		[Register ("updateSelectedTrack", "(J)V", "GetUpdateSelectedTrack_JHandler")]
+		public override unsafe void UpdateSelectedTrack (long p0)
+		{
+			if (id_updateSelectedTrack_J == IntPtr.Zero)
+				id_updateSelectedTrack_J = JNIEnv.GetMethodID (class_ref, "updateSelectedTrack", "(J)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				JNIEnv.CallVoidMethod  (Handle, id_updateSelectedTrack_J, __args);
+			} finally {
+			}
+		}
 
 		/// <summary>
 		/// Called when a Java object is wrapped as this type; transfer decides who owns the handle.

@@ -560,6 +560,36 @@ namespace Com.Google.Android.Exoplayer2.Trackselection {
 		}
 #pragma warning restore 0169
 
+		[Register ("selectTracks", "([Lcom/google/android/exoplayer2/RendererCapabilities;[Lcom/google/android/exoplayer2/source/TrackGroupArray;[[[I)[Lcom/google/android/exoplayer2/trackselection/TrackSelection;", "GetSelectTracks_arrayLcom_google_android_exoplayer2_RendererCapabilities_arrayLcom_google_android_exoplayer2_source_TrackGroupArray_arrayarrayarrayIHandler")]
+		protected override unsafe global::Com.Google.Android.Exoplayer2.Trackselection.ITrackSelection[] SelectTracks (global::Com.Google.Android.Exoplayer2.IRendererCapabilities[] p0, global::Com.Google.Android.Exoplayer2.Source.TrackGroupArray[] p1, int[][][] p2)
+		{
+			if (id_selectTracks_arrayLcom_google_android_exoplayer2_RendererCapabilities_arrayLcom_google_android_exoplayer2_source_TrackGroupArray_arrayarrayarrayI == IntPtr.Zero)
+				id_selectTracks_arrayLcom_google_android_exoplayer2_RendererCapabilities_arrayLcom_google_android_exoplayer2_source_TrackGroupArray_arrayarrayarrayI = JNIEnv.GetMethodID (class_ref, "selectTracks", "([Lcom/google/android/exoplayer2/RendererCapabilities;[Lcom/google/android/exoplayer2/source/TrackGroupArray;[[[I)[Lcom/google/android/exoplayer2/trackselection/TrackSelection;");
+			IntPtr native_p0 = JNIEnv.NewArray (p0);
+			IntPtr native_p1 = JNIEnv.NewArray (p1);
+			IntPtr native_p2 = JNIEnv.NewArray (p2);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (native_p2);
+				return (global::Com.Google.Android.Exoplayer2.Trackselection.ITrackSelection[]) JNIEnv.GetArray (JNIEnv.CallObjectMethod (Handle, id_selectTracks_arrayLcom_google_android_exoplayer2_RendererCapabilities_arrayLcom_google_android_exoplayer2_source_TrackGroupArray_arrayarrayarrayI, __args), JniHandleOwnership.TransferLocalRef, typeof (global::Com.Google.Android.Exoplayer2.Trackselection.ITrackSelection));
+			} finally {
+				if (p0 != null) {
+					JNIEnv.CopyArray (native_p0, p0);
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
+				if (p1 != null) {
+					JNIEnv.CopyArray (native_p1, p1);
+					JNIEnv.DeleteLocalRef (native_p1);
+				}
+				if (p2 != null) {
+					JNIEnv.CopyArray (native_p2, p2);
+					JNIEnv.DeleteLocalRef (native_p2);
+				}
+			}
+		}
+
 		static Delegate cb_selectVideoTrack_Lcom_google_android_exoplayer2_RendererCapabilities_Lcom_google_android_exoplayer2_source_TrackGroupArray_arrayarrayIIIZZIIZLcom_google_android_exoplayer2_trackselection_TrackSelection_Factory_Z;
 #pragma warning disable 0169
 		static Delegate GetSelectVideoTrack_Lcom_google_android_exoplayer2_RendererCapabilities_Lcom_google_android_exoplayer2_source_TrackGroupArray_arrayarrayIIIZZIIZLcom_google_android_exoplayer2_trackselection_TrackSelection_Factory_ZHandler ()

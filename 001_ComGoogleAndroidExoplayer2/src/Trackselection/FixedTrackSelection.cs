@@ -19,7 +19,7 @@ namespace Com.Google.Android.Exoplayer2.Trackselection
     /// A <see cref="ITrackSelection"/> which only ever selects a single fixed track.
     /// </summary>
     [Register("com/google/android/exoplayer2/trackselection/FixedTrackSelection", DoNotGenerateAcw = true)]
-    public sealed class FixedTrackSelection : BaseTrackSelection
+    public sealed partial class FixedTrackSelection : BaseTrackSelection
     {
         /// <summary>
         /// Cache slot that JNIEnv.FindClass fills by ref, so the class lookup by name happens only
@@ -108,11 +108,24 @@ namespace Com.Google.Android.Exoplayer2.Trackselection
         }
 
         static IntPtr id_updateSelectedTrack_J;
+        [Register ("updateSelectedTrack", "(J)V", "")]
+        public override unsafe void UpdateSelectedTrack (long p0)
+        {
+            if (id_updateSelectedTrack_J == IntPtr.Zero)
+                id_updateSelectedTrack_J = JNIEnv.GetMethodID (class_ref, "updateSelectedTrack", "(J)V");
+            try {
+                JValue* __args = stackalloc JValue [1];
+                __args [0] = new JValue (p0);
+                JNIEnv.CallVoidMethod  (Handle, id_updateSelectedTrack_J, __args);
+            } finally {
+            }
+        }
+
         /// <summary>
         /// A factory for creating a single fixed track <see cref="ITrackSelection"/>.
         /// </summary>
         [Register ("com/google/android/exoplayer2/trackselection/FixedTrackSelection$Factory", DoNotGenerateAcw = true)]
-        public sealed class Factory : Java.Lang.Object, ITrackSelectionFactory
+        public sealed partial class Factory : Java.Lang.Object, ITrackSelectionFactory
         {
             /// <summary>
             /// Separate from the outer class's cache because this one holds the nested $Factory
@@ -185,7 +198,7 @@ namespace Com.Google.Android.Exoplayer2.Trackselection
     /// the callback that native code uses to reach a managed factory's CreateTrackSelection.
     /// </summary>
     [global::Android.Runtime.Register ("com/google/android/exoplayer2/trackselection/TrackSelection$Factory", DoNotGenerateAcw = true)]
-    internal class ITrackSelectionFactoryInvoker : Java.Lang.Object, ITrackSelectionFactory
+    internal partial class ITrackSelectionFactoryInvoker : Java.Lang.Object, ITrackSelectionFactory
     {
         /// <summary>
         /// One delegate shared by all instances, built on first request and then reused for
@@ -296,7 +309,7 @@ namespace Com.Google.Android.Exoplayer2.Trackselection
     /// callbacks through which native code reaches a managed implementation of that interface.
     /// </summary>
     [global::Android.Runtime.Register ("com/google/android/exoplayer2/trackselection/TrackSelection", DoNotGenerateAcw = true)]
-    internal class ITrackSelectionInvoker : Java.Lang.Object, ITrackSelection
+    internal partial class ITrackSelectionInvoker : Java.Lang.Object, ITrackSelection
     {
         /// <summary>
         /// Static delegate caches, one per native method, each filled on its first request and then

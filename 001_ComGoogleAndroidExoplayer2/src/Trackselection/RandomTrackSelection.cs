@@ -13,11 +13,11 @@ namespace Com.Google.Android.Exoplayer2.Trackselection
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.google.android.exoplayer2.trackselection']/class[@name='RandomTrackSelection']"
 	[global::Android.Runtime.Register ("com/google/android/exoplayer2/trackselection/RandomTrackSelection", DoNotGenerateAcw=true)]
-	public sealed class RandomTrackSelection : global::Com.Google.Android.Exoplayer2.Trackselection.BaseTrackSelection
+	public sealed partial class RandomTrackSelection : global::Com.Google.Android.Exoplayer2.Trackselection.BaseTrackSelection
 	{
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.google.android.exoplayer2.trackselection']/class[@name='RandomTrackSelection.Factory']"
 		[global::Android.Runtime.Register ("com/google/android/exoplayer2/trackselection/RandomTrackSelection$Factory", DoNotGenerateAcw=true)]
-		public sealed class Factory : global::Java.Lang.Object, global::Com.Google.Android.Exoplayer2.Trackselection.ITrackSelectionFactory
+		public sealed partial class Factory : global::Java.Lang.Object, global::Com.Google.Android.Exoplayer2.Trackselection.ITrackSelectionFactory
 		{
 			/// <summary>
 			/// Holds the class reference for RandomTrackSelection$Factory; class_ref fills it on
@@ -319,7 +319,7 @@ namespace Com.Google.Android.Exoplayer2.Trackselection
 		static IntPtr id_updateSelectedTrack_J;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.exoplayer2.trackselection']/class[@name='RandomTrackSelection']/method[@name='updateSelectedTrack' and count(parameter)=1 and parameter[1][@type='long']]"
 		[Register ("updateSelectedTrack", "(J)V", "")]
-		public unsafe void UpdateSelectedTrack (long p0)
+		public override unsafe void UpdateSelectedTrack (long p0)
 		{
 			if (id_updateSelectedTrack_J == IntPtr.Zero)
 				id_updateSelectedTrack_J = JNIEnv.GetMethodID (class_ref, "updateSelectedTrack", "(J)V");

@@ -60,6 +60,60 @@ namespace Com.Google.Android.Exoplayer2.UI {
 				}
 			}
 
+			[Register ("onLoadingChanged", "(Z)V", "")]
+			public unsafe void OnLoadingChanged (bool p0)
+			{
+				if (id_onLoadingChanged_Z == IntPtr.Zero)
+					id_onLoadingChanged_Z = JNIEnv.GetMethodID (class_ref, "onLoadingChanged", "(Z)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (p0);
+					JNIEnv.CallVoidMethod (Handle, id_onLoadingChanged_Z, __args);
+				} finally {
+				}
+			}
+
+			[Register ("onPlayerError", "(Lcom/google/android/exoplayer2/ExoPlaybackException;)V", "")]
+			public unsafe void OnPlayerError (global::Com.Google.Android.Exoplayer2.ExoPlaybackException p0)
+			{
+				if (id_onPlayerError_Lcom_google_android_exoplayer2_ExoPlaybackException_ == IntPtr.Zero)
+					id_onPlayerError_Lcom_google_android_exoplayer2_ExoPlaybackException_ = JNIEnv.GetMethodID (class_ref, "onPlayerError", "(Lcom/google/android/exoplayer2/ExoPlaybackException;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (p0);
+					JNIEnv.CallVoidMethod (Handle, id_onPlayerError_Lcom_google_android_exoplayer2_ExoPlaybackException_, __args);
+				} finally {
+				}
+			}
+
+			[Register ("onPlayerStateChanged", "(ZI)V", "")]
+			public unsafe void OnPlayerStateChanged (bool p0, int p1)
+			{
+				if (id_onPlayerStateChanged_ZI == IntPtr.Zero)
+					id_onPlayerStateChanged_ZI = JNIEnv.GetMethodID (class_ref, "onPlayerStateChanged", "(ZI)V");
+				try {
+					JValue* __args = stackalloc JValue [2];
+					__args [0] = new JValue (p0);
+					__args [1] = new JValue (p1);
+					JNIEnv.CallVoidMethod (Handle, id_onPlayerStateChanged_ZI, __args);
+				} finally {
+				}
+			}
+
+			[Register ("onTimelineChanged", "(Lcom/google/android/exoplayer2/Timeline;Ljava/lang/Object;)V", "")]
+			public unsafe void OnTimelineChanged (global::Com.Google.Android.Exoplayer2.Timeline p0, global::Java.Lang.Object p1)
+			{
+				if (id_onTimelineChanged_Lcom_google_android_exoplayer2_Timeline_Ljava_lang_Object_ == IntPtr.Zero)
+					id_onTimelineChanged_Lcom_google_android_exoplayer2_Timeline_Ljava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "onTimelineChanged", "(Lcom/google/android/exoplayer2/Timeline;Ljava/lang/Object;)V");
+				try {
+					JValue* __args = stackalloc JValue [2];
+					__args [0] = new JValue (p0);
+					__args [1] = new JValue (p1);
+					JNIEnv.CallVoidMethod (Handle, id_onTimelineChanged_Lcom_google_android_exoplayer2_Timeline_Ljava_lang_Object_, __args);
+				} finally {
+				}
+			}
+
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.exoplayer2.ui']/class[@name='SimpleExoPlayerView.ComponentListener']/method[@name='onRenderedFirstFrame' and count(parameter)=0]"
 			[Register ("onRenderedFirstFrame", "()V", "")]
 			public void InvokeOnRenderedFirstFrame ()

@@ -63,5 +63,38 @@ namespace Com.Google.Android.Exoplayer2.Upstream {
 			} finally {
 			}
 		}
+
+		[Register ("open", "(Lcom/google/android/exoplayer2/upstream/DataSpec;)J", "")]
+		public unsafe long Open (global::Com.Google.Android.Exoplayer2.Upstream.DataSpec p0)
+		{
+			if (id_open_Lcom_google_android_exoplayer2_upstream_DataSpec_ == IntPtr.Zero)
+				id_open_Lcom_google_android_exoplayer2_upstream_DataSpec_ = JNIEnv.GetMethodID (class_ref, "open", "(Lcom/google/android/exoplayer2/upstream/DataSpec;)J");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				return JNIEnv.CallLongMethod (Handle, id_open_Lcom_google_android_exoplayer2_upstream_DataSpec_, __args);
+			} finally {
+			}
+		}
+
+		[Register ("read", "([BII)I", "")]
+		public unsafe int Read (byte[] p0, int p1, int p2)
+		{
+			if (id_read_arrayBII == IntPtr.Zero)
+				id_read_arrayBII = JNIEnv.GetMethodID (class_ref, "read", "([BII)I");
+			IntPtr native_p0 = JNIEnv.NewArray (p0);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				return JNIEnv.CallIntMethod (Handle, id_read_arrayBII, __args);
+			} finally {
+				if (p0 != null) {
+					JNIEnv.CopyArray (native_p0, p0);
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
+			}
+		}
 	} /* class AssetDataSource */
 }

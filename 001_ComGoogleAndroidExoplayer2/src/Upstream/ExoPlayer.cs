@@ -399,6 +399,17 @@ namespace Com.Google.Android.Exoplayer2.Upstream
             __this.ClearRequestProperty(p0);
         }
 
+        public unsafe void ClearRequestProperty(string p0)
+        {
+            if (id_clearRequestProperty_Ljava_lang_String_ == IntPtr.Zero)
+                id_clearRequestProperty_Ljava_lang_String_ = JNIEnv.GetMethodID(class_ref, "clearRequestProperty", "(Ljava/lang/String;)V");
+            IntPtr native_p0 = JNIEnv.NewString(p0);
+            JValue* __args = stackalloc JValue[1];
+            __args[0] = new JValue(native_p0);
+            JNIEnv.CallVoidMethod(Handle, id_clearRequestProperty_Ljava_lang_String_, __args);
+            JNIEnv.DeleteLocalRef(native_p0);
+        }
+
         static Delegate GetCloseHandler()
         {
             if (cb_close == null)
@@ -437,6 +448,15 @@ namespace Com.Google.Android.Exoplayer2.Upstream
             return __ret;
         }
 
+        public unsafe long Open(DataSpec p0)
+        {
+            if (id_open_Lcom_google_android_exoplayer2_upstream_DataSpec_ == IntPtr.Zero)
+                id_open_Lcom_google_android_exoplayer2_upstream_DataSpec_ = JNIEnv.GetMethodID(class_ref, "open", "(Lcom/google/android/exoplayer2/upstream/DataSpec;)J");
+            JValue* __args = stackalloc JValue[1];
+            __args[0] = new JValue(p0);
+            return JNIEnv.CallLongMethod(Handle, id_open_Lcom_google_android_exoplayer2_upstream_DataSpec_, __args);
+        }
+
         static Delegate GetRead_arrayBIIHandler()
         {
             if (cb_read_arrayBII == null)
@@ -459,6 +479,23 @@ namespace Com.Google.Android.Exoplayer2.Upstream
             return __ret;
         }
 
+        public unsafe int Read(byte[] p0, int p1, int p2)
+        {
+            if (id_read_arrayBII == IntPtr.Zero)
+                id_read_arrayBII = JNIEnv.GetMethodID(class_ref, "read", "([BII)I");
+            IntPtr native_p0 = JNIEnv.NewArray(p0);
+            JValue* __args = stackalloc JValue[3];
+            __args[0] = new JValue(native_p0);
+            __args[1] = new JValue(p1);
+            __args[2] = new JValue(p2);
+            int __ret = JNIEnv.CallIntMethod(Handle, id_read_arrayBII, __args);
+            if (p0 != null) {
+                JNIEnv.CopyArray(native_p0, p0);
+                JNIEnv.DeleteLocalRef(native_p0);
+            }
+            return __ret;
+        }
+
         static Delegate GetSetRequestProperty_Ljava_lang_String_Ljava_lang_String_Handler()
         {
             if (cb_setRequestProperty_Ljava_lang_String_Ljava_lang_String_ == null)
@@ -474,6 +511,20 @@ namespace Com.Google.Android.Exoplayer2.Upstream
             // implementation in Java argument order.
             string p1 = JNIEnv.GetString(native_p1, JniHandleOwnership.DoNotTransfer);
             __this.SetRequestProperty(p0, p1);
+        }
+
+        public unsafe void SetRequestProperty(string p0, string p1)
+        {
+            if (id_setRequestProperty_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+                id_setRequestProperty_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID(class_ref, "setRequestProperty", "(Ljava/lang/String;Ljava/lang/String;)V");
+            IntPtr native_p0 = JNIEnv.NewString(p0);
+            IntPtr native_p1 = JNIEnv.NewString(p1);
+            JValue* __args = stackalloc JValue[2];
+            __args[0] = new JValue(native_p0);
+            __args[1] = new JValue(native_p1);
+            JNIEnv.CallVoidMethod(Handle, id_setRequestProperty_Ljava_lang_String_Ljava_lang_String_, __args);
+            JNIEnv.DeleteLocalRef(native_p0);
+            JNIEnv.DeleteLocalRef(native_p1);
         }
 
         static Delegate GetGetUriHandler()
@@ -610,6 +661,15 @@ namespace Com.Google.Android.Exoplayer2.Upstream
             ILoaderErrorThrower __this = global::Java.Lang.Object.GetObject<ILoaderErrorThrower>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             // Passes the int argument unchanged to the managed overload.
             __this.MaybeThrowError(p0);
+        }
+
+        public unsafe void MaybeThrowError(int p0)
+        {
+            if (id_maybeThrowError_I == IntPtr.Zero)
+                id_maybeThrowError_I = JNIEnv.GetMethodID(class_ref, "maybeThrowError", "(I)V");
+            JValue* __args = stackalloc JValue[1];
+            __args[0] = new JValue(p0);
+            JNIEnv.CallVoidMethod(Handle, id_maybeThrowError_I, __args);
         }
     }
 }

@@ -70,6 +70,26 @@ public partial class MediaCodecVideoRenderer : global::Com.Google.Android.Exopla
 		__this.ConfigureCodec (p0, p1, p2);
 	}
 
+	// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.exoplayer2.video']/class[@name='MediaCodecVideoRenderer']/method[@name='configureCodec' and count(parameter)=3]"
+	[Register ("configureCodec", "(Landroid/media/MediaCodec;Lcom/google/android/exoplayer2/Format;Landroid/media/MediaCrypto;)V", "GetConfigureCodec_Landroid_media_MediaCodec_Lcom_google_android_exoplayer2_Format_Landroid_media_MediaCrypto_Handler")]
+	protected override unsafe void ConfigureCodec (global::Android.Media.MediaCodec p0, global::Com.Google.Android.Exoplayer2.Format p1, global::Android.Media.MediaCrypto p2)
+	{
+		const string __sig = "(Landroid/media/MediaCodec;Lcom/google/android/exoplayer2/Format;Landroid/media/MediaCrypto;)V";
+		if (id_configureCodec_Landroid_media_MediaCodec_Lcom_google_android_exoplayer2_Format_Landroid_media_MediaCrypto_ == IntPtr.Zero)
+			id_configureCodec_Landroid_media_MediaCodec_Lcom_google_android_exoplayer2_Format_Landroid_media_MediaCrypto_ = JNIEnv.GetMethodID (class_ref, "configureCodec", __sig);
+		try {
+			JValue* __args = stackalloc JValue [3];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (p1);
+			__args [2] = new JValue (p2);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod  (Handle, id_configureCodec_Landroid_media_MediaCodec_Lcom_google_android_exoplayer2_Format_Landroid_media_MediaCrypto_, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "configureCodec", __sig), __args);
+		} finally {
+		}
+	}
+
 	static Delegate cb_processOutputBuffer_JJLandroid_media_MediaCodec_Ljava_nio_ByteBuffer_IIJZ;
 	static IntPtr id_processOutputBuffer_JJLandroid_media_MediaCodec_Ljava_nio_ByteBuffer_IIJZ;
 #pragma warning disable 0169
@@ -94,6 +114,31 @@ public partial class MediaCodecVideoRenderer : global::Com.Google.Android.Exopla
 		return __ret;
 	}
 
+	// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.exoplayer2.video']/class[@name='MediaCodecVideoRenderer']/method[@name='processOutputBuffer' and count(parameter)=8]"
+	[Register ("processOutputBuffer", "(JJLandroid/media/MediaCodec;Ljava/nio/ByteBuffer;IIJZ)Z", "GetProcessOutputBuffer_JJLandroid_media_MediaCodec_Ljava_nio_ByteBuffer_IIJZHandler")]
+	protected override unsafe bool ProcessOutputBuffer (long p0, long p1, global::Android.Media.MediaCodec p2, global::Java.Nio.ByteBuffer p3, int p4, int p5, long p6, bool p7)
+	{
+		const string __sig = "(JJLandroid/media/MediaCodec;Ljava/nio/ByteBuffer;IIJZ)Z";
+		if (id_processOutputBuffer_JJLandroid_media_MediaCodec_Ljava_nio_ByteBuffer_IIJZ == IntPtr.Zero)
+			id_processOutputBuffer_JJLandroid_media_MediaCodec_Ljava_nio_ByteBuffer_IIJZ = JNIEnv.GetMethodID (class_ref, "processOutputBuffer", __sig);
+		try {
+			JValue* __args = stackalloc JValue [8];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (p1);
+			__args [2] = new JValue (p2);
+			__args [3] = new JValue (p3);
+			__args [4] = new JValue (p4);
+			__args [5] = new JValue (p5);
+			__args [6] = new JValue (p6);
+			__args [7] = new JValue (p7);
+			if (GetType () == ThresholdType)
+				return JNIEnv.CallBooleanMethod  (Handle, id_processOutputBuffer_JJLandroid_media_MediaCodec_Ljava_nio_ByteBuffer_IIJZ, __args);
+			else
+				return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "processOutputBuffer", __sig), __args);
+		} finally {
+		}
+	}
+
 	static Delegate cb_supportsFormat_Lcom_google_android_exoplayer2_mediacodec_MediaCodecSelector_Lcom_google_android_exoplayer2_Format_;
 	static IntPtr id_supportsFormat_Lcom_google_android_exoplayer2_mediacodec_MediaCodecSelector_Lcom_google_android_exoplayer2_Format_;
 #pragma warning disable 0169
@@ -115,6 +160,25 @@ public partial class MediaCodecVideoRenderer : global::Com.Google.Android.Exopla
 		global::Com.Google.Android.Exoplayer2.Format p1 = global::Java.Lang.Object.GetObject<global::Com.Google.Android.Exoplayer2.Format> (native_p1, JniHandleOwnership.DoNotTransfer);
 		int __ret = __this.SupportsFormat (p0, p1);
 		return __ret;
+	}
+
+	// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.exoplayer2.video']/class[@name='MediaCodecVideoRenderer']/method[@name='supportsFormat' and count(parameter)=2]"
+	[Register ("supportsFormat", "(Lcom/google/android/exoplayer2/mediacodec/MediaCodecSelector;Lcom/google/android/exoplayer2/Format;)I", "GetSupportsFormat_Lcom_google_android_exoplayer2_mediacodec_MediaCodecSelector_Lcom_google_android_exoplayer2_Format_Handler")]
+	protected override unsafe int SupportsFormat (global::Com.Google.Android.Exoplayer2.Mediacodec.IMediaCodecSelector p0, global::Com.Google.Android.Exoplayer2.Format p1)
+	{
+		const string __sig = "(Lcom/google/android/exoplayer2/mediacodec/MediaCodecSelector;Lcom/google/android/exoplayer2/Format;)I";
+		if (id_supportsFormat_Lcom_google_android_exoplayer2_mediacodec_MediaCodecSelector_Lcom_google_android_exoplayer2_Format_ == IntPtr.Zero)
+			id_supportsFormat_Lcom_google_android_exoplayer2_mediacodec_MediaCodecSelector_Lcom_google_android_exoplayer2_Format_ = JNIEnv.GetMethodID (class_ref, "supportsFormat", __sig);
+		try {
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (p1);
+			if (GetType () == ThresholdType)
+				return JNIEnv.CallIntMethod  (Handle, id_supportsFormat_Lcom_google_android_exoplayer2_mediacodec_MediaCodecSelector_Lcom_google_android_exoplayer2_Format_, __args);
+			else
+				return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "supportsFormat", __sig), __args);
+		} finally {
+		}
 	}
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.google.android.exoplayer2.video']/class[@name='MediaCodecVideoRenderer']/class[@name='MediaCodecVideoRenderer.CodecMaxValues']"

@@ -130,6 +130,19 @@ public sealed partial class VideoFrameReleaseTimeHelper : global::Java.Lang.Obje
 		}
 
 		static IntPtr id_doFrame_J;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.exoplayer2.video']/class[@name='VideoFrameReleaseTimeHelper.VSyncSampler']/method[@name='doFrame' and count(parameter)=1 and parameter[1][@type='long']]"
+		[Register ("doFrame", "(J)V", "")]
+		public unsafe void DoFrame (long p0)
+		{
+			if (id_doFrame_J == IntPtr.Zero)
+				id_doFrame_J = JNIEnv.GetMethodID (class_ref, "doFrame", "(J)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				JNIEnv.CallVoidMethod  (Handle, id_doFrame_J, __args);
+			} finally {
+			}
+		}
 		static IntPtr id_handleMessage_Landroid_os_Message_;
 	}
 

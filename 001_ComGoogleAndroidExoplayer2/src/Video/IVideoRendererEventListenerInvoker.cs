@@ -104,6 +104,16 @@ namespace Com.Google.Android.Exoplayer2.Video
 			__this.OnDroppedFrames (p0, p1);
 		}
 
+		public unsafe void OnDroppedFrames (int p0, long p1)
+		{
+			if (id_onDroppedFrames_IJ == IntPtr.Zero)
+				id_onDroppedFrames_IJ = JNIEnv.GetMethodID (class_ref, "onDroppedFrames", "(IJ)V");
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (p1);
+			JNIEnv.CallVoidMethod (Handle, id_onDroppedFrames_IJ, __args);
+		}
+
 #pragma warning disable 0169
 
 		static Delegate cb_onRenderedFirstFrame_Landroid_view_Surface_;
@@ -126,6 +136,15 @@ namespace Com.Google.Android.Exoplayer2.Video
 			// A zero handle gives a null Surface, which is passed through unchanged.
 			global::Android.Views.Surface p0 = global::Java.Lang.Object.GetObject<global::Android.Views.Surface> (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.OnRenderedFirstFrame (p0);
+		}
+
+		public unsafe void OnRenderedFirstFrame (global::Android.Views.Surface p0)
+		{
+			if (id_onRenderedFirstFrame_Landroid_view_Surface_ == IntPtr.Zero)
+				id_onRenderedFirstFrame_Landroid_view_Surface_ = JNIEnv.GetMethodID (class_ref, "onRenderedFirstFrame", "(Landroid/view/Surface;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			JNIEnv.CallVoidMethod (Handle, id_onRenderedFirstFrame_Landroid_view_Surface_, __args);
 		}
 
 #pragma warning disable 0169
@@ -153,6 +172,19 @@ namespace Com.Google.Android.Exoplayer2.Video
 			__this.OnVideoDecoderInitialized (p0, p1, p2);
 		}
 
+		public unsafe void OnVideoDecoderInitialized (string p0, long p1, long p2)
+		{
+			if (id_onVideoDecoderInitialized_Ljava_lang_String_JJ == IntPtr.Zero)
+				id_onVideoDecoderInitialized_Ljava_lang_String_JJ = JNIEnv.GetMethodID (class_ref, "onVideoDecoderInitialized", "(Ljava/lang/String;JJ)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			JValue* __args = stackalloc JValue [3];
+			__args [0] = new JValue (native_p0);
+			__args [1] = new JValue (p1);
+			__args [2] = new JValue (p2);
+			JNIEnv.CallVoidMethod (Handle, id_onVideoDecoderInitialized_Ljava_lang_String_JJ, __args);
+			JNIEnv.DeleteLocalRef (native_p0);
+		}
+
 #pragma warning disable 0169
 
 		static Delegate cb_onVideoDisabled_Lcom_google_android_exoplayer2_decoder_DecoderCounters_;
@@ -175,6 +207,15 @@ namespace Com.Google.Android.Exoplayer2.Video
 			__this.OnVideoDisabled (p0);
 		}
 
+		public unsafe void OnVideoDisabled (global::Com.Google.Android.Exoplayer2.Decoder.DecoderCounters p0)
+		{
+			if (id_onVideoDisabled_Lcom_google_android_exoplayer2_decoder_DecoderCounters_ == IntPtr.Zero)
+				id_onVideoDisabled_Lcom_google_android_exoplayer2_decoder_DecoderCounters_ = JNIEnv.GetMethodID (class_ref, "onVideoDisabled", "(Lcom/google/android/exoplayer2/decoder/DecoderCounters;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			JNIEnv.CallVoidMethod (Handle, id_onVideoDisabled_Lcom_google_android_exoplayer2_decoder_DecoderCounters_, __args);
+		}
+
 #pragma warning disable 0169
 
 		static Delegate cb_onVideoEnabled_Lcom_google_android_exoplayer2_decoder_DecoderCounters_;
@@ -193,6 +234,15 @@ namespace Com.Google.Android.Exoplayer2.Video
 			IVideoRendererEventListener __this = global::Java.Lang.Object.GetObject<IVideoRendererEventListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Com.Google.Android.Exoplayer2.Decoder.DecoderCounters p0 = global::Java.Lang.Object.GetObject<global::Com.Google.Android.Exoplayer2.Decoder.DecoderCounters> (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.OnVideoEnabled (p0);
+		}
+
+		public unsafe void OnVideoEnabled (global::Com.Google.Android.Exoplayer2.Decoder.DecoderCounters p0)
+		{
+			if (id_onVideoEnabled_Lcom_google_android_exoplayer2_decoder_DecoderCounters_ == IntPtr.Zero)
+				id_onVideoEnabled_Lcom_google_android_exoplayer2_decoder_DecoderCounters_ = JNIEnv.GetMethodID (class_ref, "onVideoEnabled", "(Lcom/google/android/exoplayer2/decoder/DecoderCounters;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			JNIEnv.CallVoidMethod (Handle, id_onVideoEnabled_Lcom_google_android_exoplayer2_decoder_DecoderCounters_, __args);
 		}
 
 #pragma warning disable 0169
@@ -218,6 +268,15 @@ namespace Com.Google.Android.Exoplayer2.Video
 			__this.OnVideoInputFormatChanged (p0);
 		}
 
+		public unsafe void OnVideoInputFormatChanged (global::Com.Google.Android.Exoplayer2.Format p0)
+		{
+			if (id_onVideoInputFormatChanged_Lcom_google_android_exoplayer2_Format_ == IntPtr.Zero)
+				id_onVideoInputFormatChanged_Lcom_google_android_exoplayer2_Format_ = JNIEnv.GetMethodID (class_ref, "onVideoInputFormatChanged", "(Lcom/google/android/exoplayer2/Format;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			JNIEnv.CallVoidMethod (Handle, id_onVideoInputFormatChanged_Lcom_google_android_exoplayer2_Format_, __args);
+		}
+
 #pragma warning disable 0169
 
 		static Delegate cb_onVideoSizeChanged_IIIF;
@@ -238,6 +297,18 @@ namespace Com.Google.Android.Exoplayer2.Video
 		{
 			IVideoRendererEventListener __this = global::Java.Lang.Object.GetObject<IVideoRendererEventListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.OnVideoSizeChanged (p0, p1, p2, p3);
+		}
+
+		public unsafe void OnVideoSizeChanged (int p0, int p1, int p2, float p3)
+		{
+			if (id_onVideoSizeChanged_IIIF == IntPtr.Zero)
+				id_onVideoSizeChanged_IIIF = JNIEnv.GetMethodID (class_ref, "onVideoSizeChanged", "(IIIF)V");
+			JValue* __args = stackalloc JValue [4];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (p1);
+			__args [2] = new JValue (p2);
+			__args [3] = new JValue (p3);
+			JNIEnv.CallVoidMethod (Handle, id_onVideoSizeChanged_IIIF, __args);
 		}
 
 		/// <summary>

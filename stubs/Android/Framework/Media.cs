@@ -65,19 +65,25 @@ namespace Android.Widget {
 	[Register ("android/widget/FrameLayout", DoNotGenerateAcw = true)]
 	public partial class FrameLayout : Android.Views.ViewGroup {
 		public FrameLayout (Android.Content.Context context) : base (context) { }
+		protected FrameLayout (IntPtr h, JniHandleOwnership t) : base (h, t) { }
 	}
 }
 
 namespace Java.Lang {
 	[Register ("java/lang/CharSequence", "", "Java.Lang.ICharSequenceInvoker")]
 	public partial interface ICharSequence : IJavaObject { }
+	[Register ("java/lang/Long", DoNotGenerateAcw = true)]
+	public sealed partial class Long : Java.Lang.Object { public Long (IntPtr h, JniHandleOwnership t) : base (h, t) { } }
 	[Register ("java/lang/Runnable", "", "Java.Lang.IRunnableInvoker")]
 	public partial interface IRunnable : IJavaObject { void Run (); }
 }
 
 namespace Java.Lang.Annotation {
 	[Register ("java/lang/annotation/Annotation", "", "Java.Lang.Annotation.IAnnotationInvoker")]
-	public partial interface IAnnotation : IJavaObject { }
+	public partial interface IAnnotation : IJavaObject {
+		[Register ("annotationType", "()Ljava/lang/Class;", "GetAnnotationTypeHandler:Java.Lang.Annotation.IAnnotationInvoker, Mono.Android")]
+		Java.Lang.Class AnnotationType ();
+	}
 }
 
 namespace Java.Nio {
@@ -111,11 +117,57 @@ namespace Android.Runtime {
 		public static System.IO.Stream FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
 			=> handle == IntPtr.Zero ? null : new System.IO.MemoryStream (JNIEnv.Get (handle).Value as byte [] ?? new byte [0]);
 	}
-	/// <summary>Stand-in: makes a new stand-in Java object of a class, holding a value.</summary>
+	/// <summary>Stand-in: presents a Java XmlPullParser (its value the document text) as an XmlReader.</summary>
+	public static class XmlPullParserReader {
+		public static System.Xml.XmlReader FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
+			=> handle == IntPtr.Zero ? null : System.Xml.XmlReader.Create (new System.IO.StringReader (JNIEnv.Get (handle).Value as string ?? ""));
+	}
+	/// <summary>Stand-in: the untyped java.util.Map marshaler; the Java side's value is a managed copy.</summary>
+	public static class JavaDictionary {
+		public static System.Collections.IDictionary FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
+			=> handle == IntPtr.Zero ? null : new System.Collections.Hashtable ((System.Collections.IDictionary) JNIEnv.Get (handle).Value);
+		public static IntPtr ToLocalJniHandle (System.Collections.IDictionary items)
+			=> items == null ? IntPtr.Zero : JNIEnv.NewJObject ("java/util/HashMap", new System.Collections.Hashtable (items)).Handle;
+	}
+	/// <summary>Stand-in: passes a java.lang.CharSequence as a Java string.</summary>
+	public static class CharSequence {
+		public static IntPtr ToLocalJniHandle (Java.Lang.ICharSequence value) => value == null ? IntPtr.Zero : JNIEnv.NewString (value.ToString ());
+	}
+	/// <summary>Stand-in: makes a new stand-in Java object of a class, holding a value; and the JNI call
+	/// forms the media player binding uses with its arguments listed one by one.</summary>
 	public static partial class JNIEnv {
 		internal static IntPtr NewObject_ (string className, object value) => NewJObject (className, value).Handle;
+
+		static JValue [] Args (JValue a, JValue [] rest)
+		{
+			var all = new JValue [1 + (rest?.Length ?? 0)];
+			all [0] = a;
+			rest?.CopyTo (all, 1);
+			return all;
+		}
+
+		public static unsafe void CallVoidMethod (IntPtr jobject, IntPtr jmethod, JValue a, params JValue [] rest) { var v = Args (a, rest); fixed (JValue* p = v) Call (jobject, jmethod, p, v.Length, false); }
+		public static unsafe IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, JValue a, params JValue [] rest) { var v = Args (a, rest); fixed (JValue* p = v) return Ref (Call (jobject, jmethod, p, v.Length, false)); }
+		public static unsafe bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod, JValue a, params JValue [] rest) { var v = Args (a, rest); fixed (JValue* p = v) return Result<bool> (Call (jobject, jmethod, p, v.Length, false)); }
+		public static unsafe int CallIntMethod (IntPtr jobject, IntPtr jmethod, JValue a, params JValue [] rest) { var v = Args (a, rest); fixed (JValue* p = v) return Result<int> (Call (jobject, jmethod, p, v.Length, false)); }
+		public static unsafe long CallLongMethod (IntPtr jobject, IntPtr jmethod, JValue a, params JValue [] rest) { var v = Args (a, rest); fixed (JValue* p = v) return Result<long> (Call (jobject, jmethod, p, v.Length, false)); }
+		public static unsafe void CallNonvirtualVoidMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue a, params JValue [] rest) { var v = Args (a, rest); fixed (JValue* p = v) Call (jobject, jmethod, p, v.Length, true); }
+		public static unsafe IntPtr CallNonvirtualObjectMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue a, params JValue [] rest) { var v = Args (a, rest); fixed (JValue* p = v) return Ref (Call (jobject, jmethod, p, v.Length, true)); }
+		public static unsafe bool CallNonvirtualBooleanMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue a, params JValue [] rest) { var v = Args (a, rest); fixed (JValue* p = v) return Result<bool> (Call (jobject, jmethod, p, v.Length, true)); }
+		public static unsafe int CallNonvirtualIntMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue a, params JValue [] rest) { var v = Args (a, rest); fixed (JValue* p = v) return Result<int> (Call (jobject, jmethod, p, v.Length, true)); }
+		public static unsafe long CallNonvirtualLongMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue a, params JValue [] rest) { var v = Args (a, rest); fixed (JValue* p = v) return Result<long> (Call (jobject, jmethod, p, v.Length, true)); }
+
+		/// <summary>Finishes a constructor given only its method id.</summary>
+		public static unsafe void FinishCreateInstance (IntPtr instance, IntPtr constructorId, JValue a, params JValue [] rest)
+		{
+			var v = Args (a, rest);
+			fixed (JValue* p = v) Finish (instance, MemberOf (constructorId).sig, p, v.Length);
+		}
 	}
 }
 
-namespace Android.Util { static class NamespaceAnchor { } }
+namespace Android.Util {
+	[Register ("android/util/Pair", DoNotGenerateAcw = true)]
+	public partial class Pair : Java.Lang.Object { public Pair (IntPtr h, JniHandleOwnership t) : base (h, t) { } }
+}
 namespace Java.Text { static class NamespaceAnchor { } }

@@ -133,13 +133,13 @@ namespace Java.Interop
 					TypeManager.packages.Add ((packages [i], lookups [i]));
 		}
 
-		/// <summary>Finds "javaType:Managed.Type" in a sorted or unsorted mapping list.</summary>
-		public static Type LookupTypeMapping (string [] mappings, string javaType)
+		/// <summary>The managed type name of "javaType:Managed.Type" in a sorted or unsorted mapping list.</summary>
+		public static string LookupTypeMapping (string [] mappings, string javaType)
 		{
 			foreach (var m in mappings) {
 				int i = m.IndexOf (':');
 				if (i == javaType.Length && string.CompareOrdinal (m, 0, javaType, 0, i) == 0)
-					return Android.Runtime.JNIEnv.FindType (m.Substring (i + 1));
+					return m.Substring (i + 1);
 			}
 			return null;
 		}

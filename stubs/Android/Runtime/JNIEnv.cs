@@ -72,6 +72,7 @@ namespace Android.Runtime
 			if (loaded) return;
 			loaded = true;
 			Android.Sdk.Ads.Register ();
+			Android.Sdk.Player.Register ();
 			foreach (var asm in AppDomain.CurrentDomain.GetAssemblies ())
 				LoadAssembly (asm);
 			AppDomain.CurrentDomain.AssemblyLoad += (s, e) => LoadAssembly (e.LoadedAssembly);

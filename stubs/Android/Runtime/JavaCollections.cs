@@ -33,10 +33,15 @@ namespace Android.Runtime
 
 		public static IntPtr ToLocalJniHandle (IList<T> items)
 			=> items == null ? IntPtr.Zero : JNIEnv.NewArray (items.ToArray ());
+
+		public static void CopyToManagedArray (IntPtr handle, T [] dest) => JNIEnv.CopyArray (handle, dest);
 	}
 
 	public static class JavaDictionary<K, V>
 	{
+		public static IDictionary<K, V> FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
+			=> handle == IntPtr.Zero ? null : ((IDictionary) JNIEnv.Get (handle).Value).Cast<DictionaryEntry> ().ToDictionary (e => (K) JNIEnv.Convert (e.Key, typeof (K)), e => (V) JNIEnv.Convert (e.Value, typeof (V)));
+
 		public static IntPtr ToLocalJniHandle (IDictionary<K, V> items)
 			=> items == null ? IntPtr.Zero : JNIEnv.NewJObject ("java/util/HashMap", new Dictionary<K, V> (items)).Handle;
 	}

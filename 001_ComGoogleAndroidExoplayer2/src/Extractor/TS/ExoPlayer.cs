@@ -103,7 +103,7 @@ public TsExtractor () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 				// reference and frees the local one. Passing DoNotTransfer here would leak the
 				// local reference.
 				SetHandle (
-						JNIEnv.StartCreateInstance (class_ref, id_ctor, null),
+						JNIEnv.StartCreateInstance (class_ref, id_ctor, (JValue []) null),
 						JniHandleOwnership.TransferLocalRef);
 				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor);
 			} finally {
@@ -217,6 +217,23 @@ protected override global::System.Type ThresholdType {
 #pragma warning restore 0169
 
 	static IntPtr id_consume_Lcom_google_android_exoplayer2_util_ParsableByteArray_ZLcom_google_android_exoplayer2_extractor_ExtractorOutput_;
+			[Register ("consume", "(Lcom/google/android/exoplayer2/util/ParsableByteArray;ZLcom/google/android/exoplayer2/extractor/ExtractorOutput;)V", "GetConsume_Lcom_google_android_exoplayer2_util_ParsableByteArray_ZLcom_google_android_exoplayer2_extractor_ExtractorOutput_Handler")]
+			public override unsafe void Consume (global::Com.Google.Android.Exoplayer2.Util.ParsableByteArray p0, bool p1, global::Com.Google.Android.Exoplayer2.Extractor.IExtractorOutput p2)
+			{
+				if (id_consume_Lcom_google_android_exoplayer2_util_ParsableByteArray_ZLcom_google_android_exoplayer2_extractor_ExtractorOutput_ == IntPtr.Zero)
+					id_consume_Lcom_google_android_exoplayer2_util_ParsableByteArray_ZLcom_google_android_exoplayer2_extractor_ExtractorOutput_ = JNIEnv.GetMethodID (class_ref, "consume", "(Lcom/google/android/exoplayer2/util/ParsableByteArray;ZLcom/google/android/exoplayer2/extractor/ExtractorOutput;)V");
+				try {
+					JValue* __args = stackalloc JValue [3];
+					__args [0] = new JValue (p0);
+					__args [1] = new JValue (p1);
+					__args [2] = new JValue (p2);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_consume_Lcom_google_android_exoplayer2_util_ParsableByteArray_ZLcom_google_android_exoplayer2_extractor_ExtractorOutput_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "consume", "(Lcom/google/android/exoplayer2/util/ParsableByteArray;ZLcom/google/android/exoplayer2/extractor/ExtractorOutput;)V"), __args);
+				} finally {
+				}
+			}
 	static IntPtr id_seek;
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.exoplayer2.extractor.ts']/class[@name='TsExtractor.PatReader']/method[@name='seek' and count(parameter)=0]"
 [Register ("seek", "()V", "GetSeekHandler")]
@@ -265,6 +282,20 @@ protected override global::System.Type ThresholdType {
 
 			static IntPtr id_ctor_Lcom_google_android_exoplayer2_extractor_ts_ElementaryStreamReader_Lcom_google_android_exoplayer2_extractor_TimestampAdjuster_;
 			static IntPtr id_consume_Lcom_google_android_exoplayer2_util_ParsableByteArray_ZLcom_google_android_exoplayer2_extractor_ExtractorOutput_;
+			[Register ("consume", "(Lcom/google/android/exoplayer2/util/ParsableByteArray;ZLcom/google/android/exoplayer2/extractor/ExtractorOutput;)V", "")]
+			public override unsafe void Consume (global::Com.Google.Android.Exoplayer2.Util.ParsableByteArray p0, bool p1, global::Com.Google.Android.Exoplayer2.Extractor.IExtractorOutput p2)
+			{
+				if (id_consume_Lcom_google_android_exoplayer2_util_ParsableByteArray_ZLcom_google_android_exoplayer2_extractor_ExtractorOutput_ == IntPtr.Zero)
+					id_consume_Lcom_google_android_exoplayer2_util_ParsableByteArray_ZLcom_google_android_exoplayer2_extractor_ExtractorOutput_ = JNIEnv.GetMethodID (class_ref, "consume", "(Lcom/google/android/exoplayer2/util/ParsableByteArray;ZLcom/google/android/exoplayer2/extractor/ExtractorOutput;)V");
+				try {
+					JValue* __args = stackalloc JValue [3];
+					__args [0] = new JValue (p0);
+					__args [1] = new JValue (p1);
+					__args [2] = new JValue (p2);
+					JNIEnv.CallVoidMethod  (Handle, id_consume_Lcom_google_android_exoplayer2_util_ParsableByteArray_ZLcom_google_android_exoplayer2_extractor_ExtractorOutput_, __args);
+				} finally {
+				}
+			}
 	
 	static IntPtr id_seek;
 			[Register ("seek", "()V", "")]
@@ -339,6 +370,23 @@ protected override global::System.Type ThresholdType {
 #pragma warning restore 0169
 
 	static IntPtr id_consume_Lcom_google_android_exoplayer2_util_ParsableByteArray_ZLcom_google_android_exoplayer2_extractor_ExtractorOutput_;
+			[Register ("consume", "(Lcom/google/android/exoplayer2/util/ParsableByteArray;ZLcom/google/android/exoplayer2/extractor/ExtractorOutput;)V", "GetConsume_Lcom_google_android_exoplayer2_util_ParsableByteArray_ZLcom_google_android_exoplayer2_extractor_ExtractorOutput_Handler")]
+			public override unsafe void Consume (global::Com.Google.Android.Exoplayer2.Util.ParsableByteArray p0, bool p1, global::Com.Google.Android.Exoplayer2.Extractor.IExtractorOutput p2)
+			{
+				if (id_consume_Lcom_google_android_exoplayer2_util_ParsableByteArray_ZLcom_google_android_exoplayer2_extractor_ExtractorOutput_ == IntPtr.Zero)
+					id_consume_Lcom_google_android_exoplayer2_util_ParsableByteArray_ZLcom_google_android_exoplayer2_extractor_ExtractorOutput_ = JNIEnv.GetMethodID (class_ref, "consume", "(Lcom/google/android/exoplayer2/util/ParsableByteArray;ZLcom/google/android/exoplayer2/extractor/ExtractorOutput;)V");
+				try {
+					JValue* __args = stackalloc JValue [3];
+					__args [0] = new JValue (p0);
+					__args [1] = new JValue (p1);
+					__args [2] = new JValue (p2);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_consume_Lcom_google_android_exoplayer2_util_ParsableByteArray_ZLcom_google_android_exoplayer2_extractor_ExtractorOutput_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "consume", "(Lcom/google/android/exoplayer2/util/ParsableByteArray;ZLcom/google/android/exoplayer2/extractor/ExtractorOutput;)V"), __args);
+				} finally {
+				}
+			}
 	static IntPtr id_seek;
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.exoplayer2.extractor.ts']/class[@name='TsExtractor.PmtReader']/method[@name='seek' and count(parameter)=0]"
 [Register ("seek", "()V", "GetSeekHandler")]
@@ -442,6 +490,20 @@ protected override global::System.Type ThresholdType {
 			}
 
 			static IntPtr id_consume_Lcom_google_android_exoplayer2_util_ParsableByteArray_ZLcom_google_android_exoplayer2_extractor_ExtractorOutput_;
+			[Register ("consume", "(Lcom/google/android/exoplayer2/util/ParsableByteArray;ZLcom/google/android/exoplayer2/extractor/ExtractorOutput;)V", "GetConsume_Lcom_google_android_exoplayer2_util_ParsableByteArray_ZLcom_google_android_exoplayer2_extractor_ExtractorOutput_Handler")]
+			public override unsafe void Consume (global::Com.Google.Android.Exoplayer2.Util.ParsableByteArray p0, bool p1, global::Com.Google.Android.Exoplayer2.Extractor.IExtractorOutput p2)
+			{
+				if (id_consume_Lcom_google_android_exoplayer2_util_ParsableByteArray_ZLcom_google_android_exoplayer2_extractor_ExtractorOutput_ == IntPtr.Zero)
+					id_consume_Lcom_google_android_exoplayer2_util_ParsableByteArray_ZLcom_google_android_exoplayer2_extractor_ExtractorOutput_ = JNIEnv.GetMethodID (class_ref, "consume", "(Lcom/google/android/exoplayer2/util/ParsableByteArray;ZLcom/google/android/exoplayer2/extractor/ExtractorOutput;)V");
+				try {
+					JValue* __args = stackalloc JValue [3];
+					__args [0] = new JValue (p0);
+					__args [1] = new JValue (p1);
+					__args [2] = new JValue (p2);
+					JNIEnv.CallVoidMethod  (Handle, id_consume_Lcom_google_android_exoplayer2_util_ParsableByteArray_ZLcom_google_android_exoplayer2_extractor_ExtractorOutput_, __args);
+				} finally {
+				}
+			}
 			static IntPtr id_seek;
 			[Register ("seek", "()V", "GetSeekHandler")]
 			public override unsafe void Seek ()
@@ -598,7 +660,7 @@ public WavExtractor () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 				if (id_ctor == IntPtr.Zero)
 					id_ctor = JNIEnv.GetMethodID (class_ref, "<init>", "()V");
 				SetHandle (
-						JNIEnv.StartCreateInstance (class_ref, id_ctor, null),
+						JNIEnv.StartCreateInstance (class_ref, id_ctor, (JValue []) null),
 						JniHandleOwnership.TransferLocalRef);
 				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor);
 			} finally {

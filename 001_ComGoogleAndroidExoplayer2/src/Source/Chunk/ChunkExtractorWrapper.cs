@@ -93,6 +93,15 @@ namespace Com.Google.Android.Exoplayer2.Source.Chunk
 			static Delegate cb_seekMap_Lcom_google_android_exoplayer2_extractor_SeekMap_;
 			IntPtr id_seekMap_Lcom_google_android_exoplayer2_extractor_SeekMap_;
 
+			public unsafe void InvokeSeekMap (global::Com.Google.Android.Exoplayer2.Extractor.ISeekMap p0)
+			{
+				if (id_seekMap_Lcom_google_android_exoplayer2_extractor_SeekMap_ == IntPtr.Zero)
+					id_seekMap_Lcom_google_android_exoplayer2_extractor_SeekMap_ = JNIEnv.GetMethodID (this.class_ref, "seekMap", "(Lcom/google/android/exoplayer2/extractor/SeekMap;)V");
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				JNIEnv.CallVoidMethod (Handle, id_seekMap_Lcom_google_android_exoplayer2_extractor_SeekMap_, __args);
+			}
+
 			/// <summary>
 			/// The delegate is created on first request and then shared by every implementation.
 			/// </summary>

@@ -122,5 +122,18 @@ namespace Com.Google.Android.Exoplayer2.Source.Chunk
 			} finally {
 			}
 		}
+
+		[Register ("seekMap", "(Lcom/google/android/exoplayer2/extractor/SeekMap;)V", "")]
+		public unsafe void InvokeSeekMap (global::Com.Google.Android.Exoplayer2.Extractor.ISeekMap p0)
+		{
+			if (id_seekMap_Lcom_google_android_exoplayer2_extractor_SeekMap_ == IntPtr.Zero)
+				id_seekMap_Lcom_google_android_exoplayer2_extractor_SeekMap_ = JNIEnv.GetMethodID (class_ref, "seekMap", "(Lcom/google/android/exoplayer2/extractor/SeekMap;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				JNIEnv.CallVoidMethod (Handle, id_seekMap_Lcom_google_android_exoplayer2_extractor_SeekMap_, __args);
+			} finally {
+			}
+		}
 	}
 }

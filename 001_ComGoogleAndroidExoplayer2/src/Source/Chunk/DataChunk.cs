@@ -219,6 +219,25 @@ namespace Com.Google.Android.Exoplayer2.Source.Chunk
 
 		static IntPtr id_consume_arrayBI;
 
+		[Register ("consume", "([BI)V", "GetConsume_arrayBIHandler")]
+		protected override unsafe void Consume (byte[] p0, int p1)
+		{
+			if (id_consume_arrayBI == IntPtr.Zero)
+				id_consume_arrayBI = JNIEnv.GetMethodID (class_ref, "consume", "([BI)V");
+			IntPtr native_p0 = JNIEnv.NewArray (p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (Handle, id_consume_arrayBI, __args);
+			} finally {
+				if (p0 != null) {
+					JNIEnv.CopyArray (native_p0, p0);
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
+			}
+		}
+
 		public DataChunkInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 
 		protected override global::System.Type ThresholdType {

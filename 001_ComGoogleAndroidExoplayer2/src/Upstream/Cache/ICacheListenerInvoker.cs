@@ -94,6 +94,16 @@ namespace Com.Google.Android.Exoplayer2.Upstream.Cache
 
 		IntPtr id_onSpanAdded_Lcom_google_android_exoplayer2_upstream_cache_Cache_Lcom_google_android_exoplayer2_upstream_cache_CacheSpan_;
 
+		public unsafe void OnSpanAdded (global::Com.Google.Android.Exoplayer2.Upstream.Cache.ICache p0, global::Com.Google.Android.Exoplayer2.Upstream.Cache.CacheSpan p1)
+		{
+			if (id_onSpanAdded_Lcom_google_android_exoplayer2_upstream_cache_Cache_Lcom_google_android_exoplayer2_upstream_cache_CacheSpan_ == IntPtr.Zero)
+				id_onSpanAdded_Lcom_google_android_exoplayer2_upstream_cache_Cache_Lcom_google_android_exoplayer2_upstream_cache_CacheSpan_ = JNIEnv.GetMethodID (class_ref, "onSpanAdded", "(Lcom/google/android/exoplayer2/upstream/cache/Cache;Lcom/google/android/exoplayer2/upstream/cache/CacheSpan;)V");
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (p1);
+			JNIEnv.CallVoidMethod (Handle, id_onSpanAdded_Lcom_google_android_exoplayer2_upstream_cache_Cache_Lcom_google_android_exoplayer2_upstream_cache_CacheSpan_, __args);
+		}
+
 		static Delegate cb_onSpanRemoved_Lcom_google_android_exoplayer2_upstream_cache_Cache_Lcom_google_android_exoplayer2_upstream_cache_CacheSpan_;
 		/// <summary>
 		/// Uses the same caching as the onSpanAdded handler, for onSpanRemoved.
@@ -114,6 +124,16 @@ namespace Com.Google.Android.Exoplayer2.Upstream.Cache
 		}
 
 		IntPtr id_onSpanRemoved_Lcom_google_android_exoplayer2_upstream_cache_Cache_Lcom_google_android_exoplayer2_upstream_cache_CacheSpan_;
+
+		public unsafe void OnSpanRemoved (global::Com.Google.Android.Exoplayer2.Upstream.Cache.ICache p0, global::Com.Google.Android.Exoplayer2.Upstream.Cache.CacheSpan p1)
+		{
+			if (id_onSpanRemoved_Lcom_google_android_exoplayer2_upstream_cache_Cache_Lcom_google_android_exoplayer2_upstream_cache_CacheSpan_ == IntPtr.Zero)
+				id_onSpanRemoved_Lcom_google_android_exoplayer2_upstream_cache_Cache_Lcom_google_android_exoplayer2_upstream_cache_CacheSpan_ = JNIEnv.GetMethodID (class_ref, "onSpanRemoved", "(Lcom/google/android/exoplayer2/upstream/cache/Cache;Lcom/google/android/exoplayer2/upstream/cache/CacheSpan;)V");
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (p1);
+			JNIEnv.CallVoidMethod (Handle, id_onSpanRemoved_Lcom_google_android_exoplayer2_upstream_cache_Cache_Lcom_google_android_exoplayer2_upstream_cache_CacheSpan_, __args);
+		}
 
 		static Delegate cb_onSpanTouched_Lcom_google_android_exoplayer2_upstream_cache_Cache_Lcom_google_android_exoplayer2_upstream_cache_CacheSpan_Lcom_google_android_exoplayer2_upstream_cache_CacheSpan_;
 		/// <summary>
@@ -140,6 +160,17 @@ namespace Com.Google.Android.Exoplayer2.Upstream.Cache
 		}
 
 		IntPtr id_onSpanTouched_Lcom_google_android_exoplayer2_upstream_cache_Cache_Lcom_google_android_exoplayer2_upstream_cache_CacheSpan_Lcom_google_android_exoplayer2_upstream_cache_CacheSpan_;
+
+		public unsafe void OnSpanTouched (global::Com.Google.Android.Exoplayer2.Upstream.Cache.ICache p0, global::Com.Google.Android.Exoplayer2.Upstream.Cache.CacheSpan p1, global::Com.Google.Android.Exoplayer2.Upstream.Cache.CacheSpan p2)
+		{
+			if (id_onSpanTouched_Lcom_google_android_exoplayer2_upstream_cache_Cache_Lcom_google_android_exoplayer2_upstream_cache_CacheSpan_Lcom_google_android_exoplayer2_upstream_cache_CacheSpan_ == IntPtr.Zero)
+				id_onSpanTouched_Lcom_google_android_exoplayer2_upstream_cache_Cache_Lcom_google_android_exoplayer2_upstream_cache_CacheSpan_Lcom_google_android_exoplayer2_upstream_cache_CacheSpan_ = JNIEnv.GetMethodID (class_ref, "onSpanTouched", "(Lcom/google/android/exoplayer2/upstream/cache/Cache;Lcom/google/android/exoplayer2/upstream/cache/CacheSpan;Lcom/google/android/exoplayer2/upstream/cache/CacheSpan;)V");
+			JValue* __args = stackalloc JValue [3];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (p1);
+			__args [2] = new JValue (p2);
+			JNIEnv.CallVoidMethod (Handle, id_onSpanTouched_Lcom_google_android_exoplayer2_upstream_cache_Cache_Lcom_google_android_exoplayer2_upstream_cache_CacheSpan_Lcom_google_android_exoplayer2_upstream_cache_CacheSpan_, __args);
+		}
 
 	}
 }

@@ -441,8 +441,27 @@ namespace Com.Google.Android.Exoplayer2.Source.Dash.Manifest {
       }
 
       static IntPtr id_getLastSegmentNum_J;
+      [global::Android.Runtime.Register ("getLastSegmentNum", "(J)I", "GetGetLastSegmentNum_JHandler")]
+      public override unsafe int GetLastSegmentNum (long p0)
+      {
+        if (id_getLastSegmentNum_J == IntPtr.Zero)
+          id_getLastSegmentNum_J = JNIEnv.GetMethodID (class_ref, "getLastSegmentNum", "(J)I");
+        JValue* __args = stackalloc JValue [1];
+        __args [0] = new JValue (p0);
+        return JNIEnv.CallIntMethod (Handle, id_getLastSegmentNum_J, __args);
+      }
 
       static IntPtr id_getSegmentUrl_Lcom_google_android_exoplayer2_source_dash_manifest_Representation_I;
+      [global::Android.Runtime.Register ("getSegmentUrl", "(Lcom/google/android/exoplayer2/source/dash/manifest/Representation;I)Lcom/google/android/exoplayer2/source/dash/manifest/RangedUri;", "GetGetSegmentUrl_Lcom_google_android_exoplayer2_source_dash_manifest_Representation_IHandler")]
+      public override unsafe global::Com.Google.Android.Exoplayer2.Source.Dash.Manifest.RangedUri GetSegmentUrl (global::Com.Google.Android.Exoplayer2.Source.Dash.Manifest.Representation p0, int p1)
+      {
+        if (id_getSegmentUrl_Lcom_google_android_exoplayer2_source_dash_manifest_Representation_I == IntPtr.Zero)
+          id_getSegmentUrl_Lcom_google_android_exoplayer2_source_dash_manifest_Representation_I = JNIEnv.GetMethodID (class_ref, "getSegmentUrl", "(Lcom/google/android/exoplayer2/source/dash/manifest/Representation;I)Lcom/google/android/exoplayer2/source/dash/manifest/RangedUri;");
+        JValue* __args = stackalloc JValue [2];
+        __args [0] = new JValue (p0);
+        __args [1] = new JValue (p1);
+        return global::Java.Lang.Object.GetObject<global::Com.Google.Android.Exoplayer2.Source.Dash.Manifest.RangedUri> (JNIEnv.CallObjectMethod (Handle, id_getSegmentUrl_Lcom_google_android_exoplayer2_source_dash_manifest_Representation_I, __args), JniHandleOwnership.TransferLocalRef);
+      }
     }
 
     /// <summary>
