@@ -10,7 +10,7 @@ namespace Tests;
 /// <summary>The backend stand-in on a free port, with the app pointed at it.</summary>
 public sealed class Backend : IDisposable
 {
-	public readonly global::Backend.Server Server;
+	public global::Backend.Server Server;
 
 	public Backend ()
 	{

@@ -7,6 +7,19 @@ namespace Tests;
 [Collection ("app")]
 public class RulesTests : AppTest
 {
+	readonly Backend backend;
+
+	public RulesTests (Backend backend) { this.backend = backend; }
+
+	[Fact]
+	public void NoAnswerFromTheServerGivesAnEmptyReply ()
+	{
+		int port = new Uri (backend.Server.Url).Port;
+		backend.Server.Stop ();
+		try { Assert.Equal ("", Database.SelectUserByUid ("1")); }
+		finally { backend.Server = global::Backend.Server.Start (port); }
+	}
+
 	[Fact]
 	public void AnErrorReplyIsAFailureWithItsMessageAndNoReplyThrows ()
 	{
