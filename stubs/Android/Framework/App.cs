@@ -51,7 +51,7 @@ namespace Android.App
 		/// <summary>Starts the activity the intent names and runs its lifecycle up to resumed.</summary>
 		public static Activity Launch (Intent intent)
 		{
-			uiThread = Thread.CurrentThread.ManagedThreadId == uiThread || uiThread < 0 ? Thread.CurrentThread.ManagedThreadId : uiThread;
+			if (uiThread < 0) uiThread = Thread.CurrentThread.ManagedThreadId;
 			var activity = (Activity) Activator.CreateInstance (intent.Component);
 			activity.Intent = intent;
 			Current?.PerformPause ();
@@ -79,7 +79,7 @@ namespace Android.App
 		public static void Back ()
 		{
 			var activity = Current;
-			var dialog = activity?.Managers.SelectMany (m => m.Fragments).OfType<DialogFragment> ().LastOrDefault (d => d.Dialog != null);
+			var dialog = activity?.Fragments.OfType<DialogFragment> ().LastOrDefault (d => d.Dialog != null);
 			if (dialog != null) dialog.Dismiss ();
 			else activity?.OnBackPressed ();
 		}
@@ -135,6 +135,8 @@ namespace Android.App
 	public partial class Activity : ContextWrapper
 	{
 		internal readonly List<FragmentManager> Managers = new List<FragmentManager> ();
+		/// <summary>The fragments of all this activity's fragment managers, oldest first.</summary>
+		internal IEnumerable<Fragment> Fragments => Managers.SelectMany (m => m.Fragments);
 		internal readonly IMenu OptionsMenu = new Menu ();
 		View content;
 		FragmentManager fragmentManager;
@@ -161,7 +163,7 @@ namespace Android.App
 		public void SetContentView (int layoutResID) => content = LayoutInflater.Inflate (layoutResID, null);
 		public void SetContentView (View view) => content = view;
 
-		public T FindViewById<T> (int id) where T : View => content?.FindViewById<T> (id) ?? Managers.SelectMany (m => m.Fragments).Select (f => f.Dialog?.Content?.FindViewById<T> (id)).FirstOrDefault (v => v != null);
+		public T FindViewById<T> (int id) where T : View => content?.FindViewById<T> (id) ?? Fragments.Select (f => f.Dialog?.Content?.FindViewById<T> (id)).FirstOrDefault (v => v != null);
 		public View FindViewById (int id) => FindViewById<View> (id);
 
 		public void RunOnUiThread (Action action) => ActivityThread.RunOnUiThread (action);
@@ -193,14 +195,14 @@ namespace Android.App
 			if (IsResumed) return;
 			IsResumed = true;
 			OnResume ();
-			foreach (var f in Managers.SelectMany (m => m.Fragments).ToList ())
+			foreach (var f in Fragments.ToList ())
 				f.PerformResume ();
 		}
 
 		internal void PerformPause ()
 		{
 			if (!IsResumed) return;
-			foreach (var f in Managers.SelectMany (m => m.Fragments).ToList ())
+			foreach (var f in Fragments.ToList ())
 				f.PerformPause ();
 			IsResumed = false;
 			OnPause ();
@@ -506,6 +508,5 @@ namespace Android.OS
 		public string GetString (string key, string defaultValue) => GetString (key) ?? defaultValue;
 		public bool ContainsKey (string key) => values.ContainsKey (key);
 		internal void Set (string key, object value) => values [key] = value;
-		internal object Get (string key) => values.TryGetValue (key, out var v) ? v : null;
 	}
 }

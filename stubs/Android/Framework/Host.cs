@@ -14,8 +14,8 @@ namespace Android.App
 	{
 		static int toastsShown;
 
-		static IEnumerable<Dialog> Dialogs (Activity a) =>
-			a.Managers.SelectMany (m => m.Fragments).Select (f => f.Dialog).Where (d => d?.Content != null);
+		/// <summary>The activity's fragments that show a dialog, oldest first.</summary>
+		static IEnumerable<Fragment> Dialogs (Activity a) => a.Fragments.Where (f => f.Dialog?.Content != null);
 
 		/// <summary>The views a user can reach now: the top dialog's if one is open, else the activity's.</summary>
 		static IEnumerable<View> Reachable ()
@@ -23,7 +23,7 @@ namespace Android.App
 			var a = Current;
 			if (a == null) return Enumerable.Empty<View> ();
 			var top = Dialogs (a).LastOrDefault ();
-			return Walk (top != null ? top.Content : a.ContentView);
+			return Walk (top != null ? top.Dialog.Content : a.ContentView);
 		}
 
 		static IEnumerable<View> Walk (View v)
@@ -83,7 +83,7 @@ namespace Android.App
 			if (a.OptionsMenu.Size () > 0)
 				s.Append ("menu: ").Append (string.Join (" | ", Enumerable.Range (0, a.OptionsMenu.Size ()).Select (i => a.OptionsMenu.GetItem (i).TitleFormatted))).Append ('\n');
 			Print (s, a.ContentView, 0);
-			foreach (var f in a.Managers.SelectMany (m => m.Fragments).Where (f => f.Dialog?.Content != null)) {
+			foreach (var f in Dialogs (a)) {
 				s.Append ("-- dialog ").Append (f.GetType ().Name).Append (" --\n");
 				Print (s, f.Dialog.Content, 1);
 			}

@@ -206,7 +206,16 @@ namespace Android.Views
 			(int) (Classes ("Id").Select (t => t.GetField (name)).FirstOrDefault (f => f != null)?.GetRawConstantValue ()
 				?? throw new ArgumentException ("No id " + name));
 
+		static readonly Dictionary<string, XDocument> files = new Dictionary<string, XDocument> ();
+
+		/// <summary>The app's res/&lt;dir&gt;/&lt;name&gt; file, read once.</summary>
 		public static XDocument Xml (string dir, string name)
+		{
+			lock (files)
+				return files.TryGetValue (dir + "/" + name, out var doc) ? doc : files [dir + "/" + name] = Read (dir, name);
+		}
+
+		static XDocument Read (string dir, string name)
 		{
 			foreach (var asm in AppDomain.CurrentDomain.GetAssemblies ().Where (a => !a.IsDynamic))
 				foreach (var ext in new [] { ".axml", ".xml" }) {
