@@ -11,6 +11,21 @@ public class AdsBindingTests
 {
 	sealed class Host : Android.Content.Context { }
 
+	sealed class StaticListener : Java.Lang.Object, ITalvivikAdListener
+	{
+		public string Received;
+		public void SpaceDidReceiveAd (string adSpace) => Received = adSpace;
+		public void SpaceDidFailToReceiveAd (string adSpace) { }
+		public void OnAdClicked (string adSpace) { }
+		public void OnAdClosed (string adSpace) { }
+		public void OnAdOpened (string adSpace) { }
+		public void OnApplicationExit (string adSpace) { }
+		public void OnRenderFailed (string adSpace) { }
+		public void OnRendered (string adSpace) { }
+		public void OnVideoCompleted (string adSpace) { }
+		public bool ShouldDisplayAd (string adSpace, TalvivikAdType type) => true;
+	}
+
 	static JniCall Last (string name) => JNIEnv.Calls.FindLast (c => c.Name == name);
 
 	[Fact]
@@ -86,6 +101,14 @@ public class AdsBindingTests
 		Assert.Equal ("CallStatic", call.Kind);
 		Assert.Equal ("com/talvivik/android/TalvivikAds", call.ClassName);
 		Assert.Equal ("()V", call.Signature);
+
+		var listener = new StaticListener ();
+		TalvivikAds.SetAdListener (listener);
+#pragma warning disable 0618
+		TalvivikAds.FetchAd (new Host (), "top space", null, null);
+#pragma warning restore 0618
+		Assert.Equal ("top space", listener.Received);
+		Assert.Equal ("Talvivik.Ads.ITalvivikAdListenerInvoker", Last ("GetSpaceDidReceiveAd_Ljava_lang_String_Handler").ClassName);
 	}
 
 	[Fact]

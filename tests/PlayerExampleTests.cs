@@ -20,5 +20,6 @@ public class PlayerExampleTests
 			&& c.Signature == "([Lcom/google/android/exoplayer2/Renderer;Lcom/google/android/exoplayer2/trackselection/TrackSelector;)Lcom/google/android/exoplayer2/ExoPlayer;");
 		Assert.Contains (JNIEnv.Calls, c => c.Name == "prepare" && c.Signature == "(Lcom/google/android/exoplayer2/source/MediaSource;)V");
 		Assert.Contains ("Managed listener received: onPlayerStateChanged(playWhenReady=True, state=3)", output.ToString ());
+		Assert.Contains (JNIEnv.Calls, c => c.Kind == "Through" && c.ClassName == "Com.Google.Android.Exoplayer2.IExoPlayerEventListenerInvoker" && c.Name == "GetOnPlayerStateChanged_ZIHandler");
 	}
 }

@@ -26,4 +26,91 @@ namespace Com.Google.Android.Exoplayer2 {
 		void OnTimelineChanged (Timeline p0, Java.Lang.Object p1);
 
 	}
+
+	// The handlers that the listener's Register connectors name: Java reaches a managed listener through these.
+	internal class IExoPlayerEventListenerInvoker {
+
+		static Delegate cb_onLoadingChanged_Z;
+#pragma warning disable 0169
+		static Delegate GetOnLoadingChanged_ZHandler ()
+		{
+			if (cb_onLoadingChanged_Z == null)
+				cb_onLoadingChanged_Z = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, bool>) n_OnLoadingChanged_Z);
+			return cb_onLoadingChanged_Z;
+		}
+
+		static void n_OnLoadingChanged_Z (IntPtr jnienv, IntPtr native__this, bool p0)
+		{
+			IExoPlayerEventListener __this = Java.Lang.Object.GetObject<IExoPlayerEventListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			__this.OnLoadingChanged (p0);
+		}
+#pragma warning restore 0169
+
+		static Delegate cb_onPlayerError_Lcom_google_android_exoplayer2_ExoPlaybackException_;
+#pragma warning disable 0169
+		static Delegate GetOnPlayerError_Lcom_google_android_exoplayer2_ExoPlaybackException_Handler ()
+		{
+			if (cb_onPlayerError_Lcom_google_android_exoplayer2_ExoPlaybackException_ == null)
+				cb_onPlayerError_Lcom_google_android_exoplayer2_ExoPlaybackException_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_OnPlayerError_Lcom_google_android_exoplayer2_ExoPlaybackException_);
+			return cb_onPlayerError_Lcom_google_android_exoplayer2_ExoPlaybackException_;
+		}
+
+		static void n_OnPlayerError_Lcom_google_android_exoplayer2_ExoPlaybackException_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			IExoPlayerEventListener __this = Java.Lang.Object.GetObject<IExoPlayerEventListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			ExoPlaybackException p0 = Java.Lang.Object.GetObject<ExoPlaybackException> (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.OnPlayerError (p0);
+		}
+#pragma warning restore 0169
+
+		static Delegate cb_onPlayerStateChanged_ZI;
+#pragma warning disable 0169
+		static Delegate GetOnPlayerStateChanged_ZIHandler ()
+		{
+			if (cb_onPlayerStateChanged_ZI == null)
+				cb_onPlayerStateChanged_ZI = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, bool, int>) n_OnPlayerStateChanged_ZI);
+			return cb_onPlayerStateChanged_ZI;
+		}
+
+		static void n_OnPlayerStateChanged_ZI (IntPtr jnienv, IntPtr native__this, bool p0, int p1)
+		{
+			IExoPlayerEventListener __this = Java.Lang.Object.GetObject<IExoPlayerEventListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			__this.OnPlayerStateChanged (p0, p1);
+		}
+#pragma warning restore 0169
+
+		static Delegate cb_onPositionDiscontinuity;
+#pragma warning disable 0169
+		static Delegate GetOnPositionDiscontinuityHandler ()
+		{
+			if (cb_onPositionDiscontinuity == null)
+				cb_onPositionDiscontinuity = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr>) n_OnPositionDiscontinuity);
+			return cb_onPositionDiscontinuity;
+		}
+
+		static void n_OnPositionDiscontinuity (IntPtr jnienv, IntPtr native__this)
+		{
+			IExoPlayerEventListener __this = Java.Lang.Object.GetObject<IExoPlayerEventListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			__this.OnPositionDiscontinuity ();
+		}
+#pragma warning restore 0169
+
+		static Delegate cb_onTimelineChanged_Lcom_google_android_exoplayer2_Timeline_Ljava_lang_Object_;
+#pragma warning disable 0169
+		static Delegate GetOnTimelineChanged_Lcom_google_android_exoplayer2_Timeline_Ljava_lang_Object_Handler ()
+		{
+			if (cb_onTimelineChanged_Lcom_google_android_exoplayer2_Timeline_Ljava_lang_Object_ == null)
+				cb_onTimelineChanged_Lcom_google_android_exoplayer2_Timeline_Ljava_lang_Object_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, IntPtr>) n_OnTimelineChanged_Lcom_google_android_exoplayer2_Timeline_Ljava_lang_Object_);
+			return cb_onTimelineChanged_Lcom_google_android_exoplayer2_Timeline_Ljava_lang_Object_;
+		}
+
+		static void n_OnTimelineChanged_Lcom_google_android_exoplayer2_Timeline_Ljava_lang_Object_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+		{
+			IExoPlayerEventListener __this = Java.Lang.Object.GetObject<IExoPlayerEventListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			Timeline p0 = Java.Lang.Object.GetObject<Timeline> (native_p0, JniHandleOwnership.DoNotTransfer);
+			Java.Lang.Object p1 = Java.Lang.Object.GetObject<Java.Lang.Object> (native_p1, JniHandleOwnership.DoNotTransfer);
+			__this.OnTimelineChanged (p0, p1);
+		}
+#pragma warning restore 0169
+	}
 }

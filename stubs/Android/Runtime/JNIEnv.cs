@@ -449,13 +449,8 @@ namespace Android.Runtime
 					var parts = reg.Connector.Split (':');
 					var declaring = parts.Length > 1 ? FindType (parts [1].Split (',') [0].Trim ()) ?? t : t;
 					var getter = declaring.GetMethod (parts [0], BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null);
-					if (getter == null && m is MethodInfo direct) {
-						// No generated handler to go through: call the managed member itself.
-						var ps0 = direct.GetParameters ();
-						var result0 = direct.Invoke (o.Peer, ps0.Select ((p, i) => Convert (args [i], p.ParameterType)).ToArray ());
-						return result0 is IJavaObject j0 ? JNIEnv.Get (j0.Handle) : result0;
-					}
 					if (getter == null) continue;
+					Record ("Through", declaring.FullName, parts [0], sig, args);
 					var dlg = (Delegate) getter.Invoke (null, null);
 					var ps = dlg.Method.GetParameters ();
 					var call = new object [ps.Length];
