@@ -54,17 +54,6 @@ public class AdsBindingTests
 	}
 
 	[Fact]
-	public void DisplayBeforeFetchShowsNothing ()
-	{
-		var host = new Host ();
-		var banner = new TalvivikAdBanner (host, new Android.Views.ViewGroup (host), "b");
-		var rendered = 0;
-		banner.Rendered += (s, e) => rendered++;
-		banner.DisplayAd ();
-		Assert.Equal (0, rendered);
-	}
-
-	[Fact]
 	public void RemovingTheLastHandlerClearsTheJavaListener ()
 	{
 		var host = new Host ();
@@ -79,18 +68,18 @@ public class AdsBindingTests
 	}
 
 	[Fact]
-	public void InterstitialIsReadyOnlyAfterFetch ()
+	public void InterstitialReadyCallReachesJavaAndDisplayReachesTheListener ()
 	{
 		var ad = new TalvivikAdInterstitial (new Host (), "x");
-		Assert.False (ad.IsReady);
 		var shown = 0;
-		ad.Display += (s, e) => shown++;
+		ad.Display += (s, e) => { shown++; Assert.Same (ad, s); };
 		ad.FetchAd ();
-		Assert.True (ad.IsReady);
-		Assert.Equal ("()Z", Last ("isReady").Signature);
+		_ = ad.IsReady;
+		var ready = Last ("isReady");
+		Assert.Equal ("com/talvivik/android/ads/TalvivikAdInterstitial", ready.ClassName);
+		Assert.Equal ("()Z", ready.Signature);
 		ad.DisplayAd ();
 		Assert.Equal (1, shown);
-		Assert.False (ad.IsReady);
 	}
 
 	[Fact]

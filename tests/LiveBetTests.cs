@@ -21,6 +21,8 @@ public class LiveBetTests : AppTest
 	public void ABetLowersTheCapital ()
 	{
 		var uid = Prefs.GetString ("uid", "");
+		long Capital () => (long) Newtonsoft.Json.Linq.JArray.Parse (new FootballBettingSimulatorEnAndroid.JsonResponse (FootballBettingSimulatorEnAndroid.Database.SelectUserByUid (uid)).data).First ["Capital"];
+		var before = Capital ();
 		Do ("select bettingListView 0");
 		Do ("select matchListView 0");
 		Assert.Contains ("-- dialog BetFragment --", Screen);
@@ -28,8 +30,7 @@ public class LiveBetTests : AppTest
 		Do ("tap betButton");
 		Assert.Contains ("toast: Success, good luck", Screen);
 		Assert.DoesNotContain ("-- dialog", Screen);
-		var user = Newtonsoft.Json.Linq.JArray.Parse (new FootballBettingSimulatorEnAndroid.JsonResponse (FootballBettingSimulatorEnAndroid.Database.SelectUserByUid (uid)).data).First;
-		Assert.Equal (1, (int) user ["BetsAmount"]);
+		Assert.Equal (before - 100, Capital ());
 	}
 
 	[Fact]
