@@ -125,15 +125,21 @@ public class AccountTests : AppTest
 		Do ("tap buyPredictionPassLL");
 		Assert.Contains ("Button #pass7Button \"7-day pass\"", Screen);
 		Do ("back");
-		Do ("tap loginLL");
-		Do ("type loginUid 3");
-		Do ("type loginPassword carolpw");
-		Do ("tap loginButton");
-		Assert.Contains ("toast: Logged in as user 3", Screen);
-		Assert.Equal ("3", Prefs.GetString ("uid", ""));
+		var uid = Prefs.GetString ("uid", "");
+		foreach (var (user, password) in new [] { ("1", "alicepw"), (uid, "newpw123") }) { // 1 is upgraded
+			Do ("tap loginLL");
+			Do ("type loginUid " + user);
+			Do ("type loginPassword " + password);
+			Do ("tap loginButton");
+			Assert.Contains ("toast: Logged in as user " + user, Screen);
+			if (Screen.StartsWith ("== DividendSchemeActivity")) Do ("back"); // shown once, for user 1's capital
+		}
+		Assert.Equal (uid, Prefs.GetString ("uid", ""));
 		Do ("tap upgradeLL");
 		Do ("tap upgradeButton");
 		Assert.Contains ("toast: Connection is not valid, please try again later", Screen);
 		Assert.False (Prefs.GetBoolean ("Upgraded", true));
+		Do ("back");
+		Assert.Contains ("LinearLayout #bannerContainer\n  TextView \"[ad And Predictio Bottom banner ads]\"", Screen);
 	}
 }

@@ -82,6 +82,7 @@ namespace FootballBettingSimulatorEnAndroid
 							prefEditor.PutBoolean("loggedIn", true);
 							prefEditor.PutString("uid", newUid);
 							prefEditor.PutString("password", password);
+							prefEditor.PutBoolean("Upgraded", false);
 							prefEditor.Apply();
 
 							activity.RunOnUiThread(() =>
