@@ -18,29 +18,23 @@ namespace Xamarin.InAppBilling
 	public enum PurchaseState
 	{
 		Purchased = 0,
-		Canceled = 1,
-		Refunded = 2,
 	}
 
 	public enum InAppBillingErrorType
 	{
-		UnknownError,
-		BillingNotSupported,
 	}
 
 	public class Product
 	{
 		public string ProductId { get; set; }
-		public string Title { get; set; }
-		public string Price { get; set; }
 	}
 
 	public class Purchase
 	{
-		public string ProductId { get; set; }
-		public PurchaseState PurchaseState { get; set; }
+		public string ProductId { get; }
+		public PurchaseState PurchaseState { get; }
 		// Milliseconds since the Unix epoch.
-		public long PurchaseTime { get; set; }
+		public long PurchaseTime { get; }
 	}
 
 	public class InAppBillingServiceConnection
@@ -96,7 +90,7 @@ namespace Xamarin.InAppBilling
 		{
 			IList<Product> products = new List<Product> ();
 			foreach (var sku in skuList)
-				products.Add (new Product { ProductId = sku, Title = "Item " + sku, Price = "1.00 USD" });
+				products.Add (new Product { ProductId = sku });
 			return Task.FromResult (products);
 		}
 

@@ -14,7 +14,6 @@ namespace Android.Support.V4.App
 	[Register ("android/support/v4/app/Fragment", DoNotGenerateAcw = true)]
 	public partial class Fragment : Android.App.Fragment
 	{
-		public new FragmentActivity Activity => (FragmentActivity) base.Activity;
 	}
 
 	[Register ("android/support/v4/app/FragmentActivity", DoNotGenerateAcw = true)]
@@ -73,7 +72,6 @@ namespace Android.Support.V4.View
 		IOnPageChangeListener listener;
 		int current, limit = 1;
 
-		public ViewPager (Context context) : base (context) { }
 		public ViewPager (Context context, IAttributeSet attrs) : base (context) { }
 
 		/// <summary>The pages are made once laid out, after the activity's OnCreate.</summary>
@@ -117,15 +115,11 @@ namespace Android.Support.V4.View
 
 		public interface IOnPageChangeListener : IJavaObject
 		{
-			void OnPageScrollStateChanged (int state);
-			void OnPageScrolled (int position, float positionOffset, int positionOffsetPixels);
 			void OnPageSelected (int position);
 		}
 
 		public class SimpleOnPageChangeListener : Java.Lang.Object, IOnPageChangeListener
 		{
-			public virtual void OnPageScrollStateChanged (int state) { }
-			public virtual void OnPageScrolled (int position, float positionOffset, int positionOffsetPixels) { }
 			public virtual void OnPageSelected (int position) { }
 		}
 	}
@@ -136,7 +130,6 @@ namespace Android.Support.V4.Widget
 	[Register ("android/support/v4/widget/DrawerLayout", DoNotGenerateAcw = true)]
 	public partial class DrawerLayout : ViewGroup
 	{
-		public DrawerLayout (Context context) : base (context) { }
 		public DrawerLayout (Context context, IAttributeSet attrs) : base (context) { }
 	}
 }
@@ -159,7 +152,6 @@ namespace Android.Support.V7.Widget
 	[Register ("android/support/v7/widget/CardView", DoNotGenerateAcw = true)]
 	public partial class CardView : Android.Widget.FrameLayout
 	{
-		public CardView (Context context) : base (context) { }
 		public CardView (Context context, IAttributeSet attrs) : base (context) { }
 	}
 }

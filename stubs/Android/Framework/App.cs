@@ -117,7 +117,7 @@ namespace Android.App
 		public bool Exported { get; set; }
 	}
 
-	public enum Result { Canceled = 0, Ok = -1, FirstUser = 1 }
+	public enum Result { }
 
 	[Register ("android/app/Application", DoNotGenerateAcw = true)]
 	public partial class Application : ContextWrapper
@@ -149,30 +149,22 @@ namespace Android.App
 
 		public Intent Intent { get; set; }
 		public bool IsResumed { get; private set; }
-		public bool IsFinishing { get; private set; }
 		public override Context ApplicationContext => Application.Context;
 		public Application Application => (Application) Application.Context;
 		public FragmentManager FragmentManager => fragmentManager;
 		public ActionBar ActionBar => actionBar ??= new ActionBar (this);
 		public MenuInflater MenuInflater => new MenuInflater ();
 		public LayoutInflater LayoutInflater => new LayoutInflater (this);
-		public Window Window { get; } = new Window ();
 		/// <summary>The content view set by SetContentView.</summary>
 		public View ContentView => content;
 
 		public void SetContentView (int layoutResID) => content = LayoutInflater.Inflate (layoutResID, null);
-		public void SetContentView (View view) => content = view;
 
 		public T FindViewById<T> (int id) where T : View => content?.FindViewById<T> (id) ?? Fragments.Select (f => f.Dialog?.Content?.FindViewById<T> (id)).FirstOrDefault (v => v != null);
-		public View FindViewById (int id) => FindViewById<View> (id);
 
 		public void RunOnUiThread (Action action) => ActivityThread.RunOnUiThread (action);
 
-		public void Finish ()
-		{
-			IsFinishing = true;
-			ActivityThread.Finish (this);
-		}
+		public void Finish () => ActivityThread.Finish (this);
 
 		public void InvalidateOptionsMenu () { }
 
@@ -227,7 +219,6 @@ namespace Android.App
 	[Register ("android/app/IntentService", DoNotGenerateAcw = true)]
 	public abstract partial class IntentService : Service
 	{
-		protected IntentService () { }
 		protected IntentService (string name) { }
 		protected abstract void OnHandleIntent (Intent intent);
 
@@ -239,7 +230,7 @@ namespace Android.App
 		}
 	}
 
-	public enum ActionBarNavigationMode { Standard = 0, List = 1, Tabs = 2 }
+	public enum ActionBarNavigationMode { Tabs = 2 }
 
 	[Register ("android/app/ActionBar", DoNotGenerateAcw = true)]
 	public partial class ActionBar : Java.Lang.Object
@@ -260,7 +251,6 @@ namespace Android.App
 		public Tab GetTabAt (int index) => tabs [index];
 		public void SetHomeButtonEnabled (bool enabled) { }
 		public void SetDisplayShowTitleEnabled (bool showTitle) { }
-		public void SetDisplayHomeAsUpEnabled (bool showHomeAsUp) { }
 
 		/// <summary>Adds the tab; the first tab added is selected.</summary>
 		public void AddTab (Tab tab)
@@ -277,12 +267,8 @@ namespace Android.App
 		{
 			var transaction = activity.FragmentManager.BeginTransaction ();
 			var args = new TabEventArgs (transaction);
-			if (tab == selected) {
-				tab.Reselected (args);
-			} else {
-				var old = selected;
+			if (tab != selected) {
 				selected = tab;
-				old?.Unselected (args);
 				tab.Selected (args);
 			}
 			transaction.Commit ();
@@ -300,10 +286,8 @@ namespace Android.App
 			public int Position { get; internal set; } = -1;
 			public string Text { get; set; }
 			public Tab SetText (string text) { Text = text; return this; }
-			public event EventHandler<TabEventArgs> TabSelected, TabUnselected, TabReselected;
+			public event EventHandler<TabEventArgs> TabSelected;
 			internal void Selected (TabEventArgs e) => TabSelected?.Invoke (this, e);
-			internal void Unselected (TabEventArgs e) => TabUnselected?.Invoke (this, e);
-			internal void Reselected (TabEventArgs e) => TabReselected?.Invoke (this, e);
 		}
 	}
 
@@ -312,13 +296,10 @@ namespace Android.App
 	{
 		public Activity Activity { get; internal set; }
 		internal int ContainerId;
-		public Context Context => Activity;
 		public FragmentManager FragmentManager { get; internal set; }
 		public View View { get; internal set; }
-		public string Tag { get; internal set; }
 		public bool IsAdded => FragmentManager != null;
 		public bool IsResumed { get; private set; }
-		public bool IsVisible => IsAdded && View != null;
 		public Android.Content.Res.Resources Resources => Activity.Resources;
 		/// <summary>The dialog of a dialog fragment, null for other fragments.</summary>
 		public virtual Dialog Dialog => null;
@@ -338,7 +319,6 @@ namespace Android.App
 		public virtual void OnSaveInstanceState (Bundle outState) { }
 
 		public void StartActivity (Intent intent) => Activity.StartActivity (intent);
-		public void StartActivity (Type type) => Activity.StartActivity (type);
 
 		internal void PerformResume ()
 		{
@@ -360,7 +340,6 @@ namespace Android.App
 	{
 		Dialog dialog;
 		public override Dialog Dialog => dialog;
-		public bool Cancelable { get; set; } = true;
 
 		public virtual Dialog OnCreateDialog (Bundle savedInstanceState) => new Dialog (Activity);
 
@@ -372,8 +351,6 @@ namespace Android.App
 			transaction.Commit ();
 		}
 
-		public virtual void Show (FragmentManager manager, string tag) => Show (manager.BeginTransaction (), tag);
-
 		/// <summary>Closes the dialog and removes the fragment; a second call does nothing.</summary>
 		public virtual void Dismiss ()
 		{
@@ -384,27 +361,22 @@ namespace Android.App
 			FragmentManager?.Remove (this);
 		}
 
-		public void DismissAllowingStateLoss () => Dismiss ();
 		public virtual void OnDismiss (IDialogInterface dialog) { }
-		public virtual void OnCancel (IDialogInterface dialog) { }
 	}
 
 	[Register ("android/app/Dialog", DoNotGenerateAcw = true)]
 	public partial class Dialog : Java.Lang.Object, IDialogInterface
 	{
-		public Dialog (Context context) { Context = context; }
-		public Context Context { get; }
+		public Dialog (Context context) { }
 		public Window Window { get; } = new Window ();
 		public View Content { get; private set; }
 		public void SetContentView (View view) => Content = view;
-		public void SetCanceledOnTouchOutside (bool cancel) { }
 	}
 
 	[Register ("android/view/Window", DoNotGenerateAcw = true)]
 	public partial class Window : Java.Lang.Object
 	{
 		public bool RequestFeature (WindowFeatures featureId) => true;
-		public void SetSoftInputMode (SoftInput mode) { }
 	}
 
 	/// <summary>Keeps an activity's fragments; transactions apply at once when committed.</summary>
@@ -421,15 +393,12 @@ namespace Android.App
 		}
 
 		public virtual FragmentTransaction BeginTransaction () => new FragmentTransaction (this);
-		public Fragment FindFragmentByTag (string tag) => Fragments.LastOrDefault (f => f.Tag == tag);
-		public bool ExecutePendingTransactions () => false;
 
 		internal void Add (Fragment f, int containerId, string tag)
 		{
 			if (f.IsAdded) return;
 			f.Activity = Host;
 			f.FragmentManager = this;
-			f.Tag = tag;
 			f.ContainerId = containerId;
 			Fragments.Add (f);
 			f.OnAttach ((Context) Host);
@@ -475,7 +444,6 @@ namespace Android.App
 		public FragmentTransaction Add (Fragment fragment, string tag) { steps.Add (() => manager.Add (fragment, 0, tag)); return this; }
 		public FragmentTransaction Add (int containerViewId, Fragment fragment) => Add (containerViewId, fragment, null);
 		public FragmentTransaction Add (int containerViewId, Fragment fragment, string tag) { steps.Add (() => manager.Add (fragment, containerViewId, tag)); return this; }
-		public FragmentTransaction Remove (Fragment fragment) { steps.Add (() => manager.Remove (fragment)); return this; }
 
 		public int Commit ()
 		{
@@ -485,8 +453,6 @@ namespace Android.App
 				step ();
 			return 0;
 		}
-
-		public int CommitAllowingStateLoss () => Commit ();
 	}
 }
 
@@ -498,15 +464,8 @@ namespace Android.OS
 		readonly Dictionary<string, object> values = new Dictionary<string, object> ();
 
 		public void PutInt (string key, int value) => values [key] = value;
-		public void PutString (string key, string value) => values [key] = value;
-		public void PutBoolean (string key, bool value) => values [key] = value;
-		public void PutLong (string key, long value) => values [key] = value;
 		public int GetInt (string key, int defaultValue = 0) => values.TryGetValue (key, out var v) && v is int i ? i : defaultValue;
-		public long GetLong (string key, long defaultValue = 0) => values.TryGetValue (key, out var v) && v is long l ? l : defaultValue;
-		public bool GetBoolean (string key, bool defaultValue = false) => values.TryGetValue (key, out var v) && v is bool b ? b : defaultValue;
 		public string GetString (string key) => values.TryGetValue (key, out var v) ? v?.ToString () : null;
-		public string GetString (string key, string defaultValue) => GetString (key) ?? defaultValue;
-		public bool ContainsKey (string key) => values.ContainsKey (key);
 		internal void Set (string key, object value) => values [key] = value;
 	}
 }

@@ -34,8 +34,6 @@ namespace Android.Content
 		public Java.Lang.Object GetSystemService (string name) =>
 			name == ConnectivityService ? new Android.Net.ConnectivityManager () : null;
 
-		public string GetString (int resId) => Resources.GetString (resId);
-
 		public void StartActivity (Type type) => StartActivity (new Intent (this, type));
 
 		/// <summary>Starts the app's activity the intent names; a link with no such activity is opened in
@@ -76,7 +74,7 @@ namespace Android.Content
 		public ActivityNotFoundException (string message) : base (message) { }
 	}
 
-	public enum FileCreationMode { Private = 0, WorldReadable = 1, WorldWriteable = 2, Append = 32768, MultiProcess = 4 }
+	public enum FileCreationMode { MultiProcess = 4 }
 
 	public interface IDialogInterface : IJavaObject { }
 
@@ -94,13 +92,7 @@ namespace Android.Content
 		public Android.OS.Bundle Extras { get; } = new Android.OS.Bundle ();
 
 		public Intent PutExtra (string name, string value) { Extras.Set (name, value); return this; }
-		public Intent PutExtra (string name, int value) { Extras.Set (name, value); return this; }
-		public Intent PutExtra (string name, bool value) { Extras.Set (name, value); return this; }
-		public Intent PutExtra (string name, long value) { Extras.Set (name, value); return this; }
 		public string GetStringExtra (string name) => Extras.GetString (name);
-		public int GetIntExtra (string name, int defaultValue) => Extras.GetInt (name, defaultValue);
-		public bool GetBooleanExtra (string name, bool defaultValue) => Extras.GetBoolean (name, defaultValue);
-		public long GetLongExtra (string name, long defaultValue) => Extras.GetLong (name, defaultValue);
 
 		public override string ToString () => "Intent { " + (Component?.Name ?? Action + " " + Data) + " }";
 	}
@@ -109,9 +101,7 @@ namespace Android.Content
 	{
 		bool GetBoolean (string key, bool defValue);
 		int GetInt (string key, int defValue);
-		long GetLong (string key, long defValue);
 		string GetString (string key, string defValue);
-		bool Contains (string key);
 		ISharedPreferencesEditor Edit ();
 	}
 
@@ -119,7 +109,6 @@ namespace Android.Content
 	{
 		ISharedPreferencesEditor PutBoolean (string key, bool value);
 		ISharedPreferencesEditor PutInt (string key, int value);
-		ISharedPreferencesEditor PutLong (string key, long value);
 		ISharedPreferencesEditor PutString (string key, string value);
 		void Apply ();
 		bool Commit ();
@@ -150,15 +139,12 @@ namespace Android.Content
 
 		public bool GetBoolean (string key, bool defValue) => Get (key, defValue);
 		public int GetInt (string key, int defValue) => Get (key, defValue);
-		public long GetLong (string key, long defValue) => Get (key, defValue);
 		public string GetString (string key, string defValue) => Get (key, defValue);
-		public bool Contains (string key) { lock (values) return values.ContainsKey (key); }
 		public ISharedPreferencesEditor Edit () => this;
 
 		ISharedPreferencesEditor Put (string key, object value) { lock (values) values [key] = value; return this; }
 		public ISharedPreferencesEditor PutBoolean (string key, bool value) => Put (key, value);
 		public ISharedPreferencesEditor PutInt (string key, int value) => Put (key, value);
-		public ISharedPreferencesEditor PutLong (string key, long value) => Put (key, value);
 		public ISharedPreferencesEditor PutString (string key, string value) => Put (key, value);
 		public void Apply () => Commit ();
 
@@ -178,7 +164,7 @@ namespace Android.Content
 
 namespace Android.Content.PM
 {
-	public enum ScreenOrientation { Unspecified = -1, Landscape = 0, Portrait = 1 }
+	public enum ScreenOrientation { Portrait = 1 }
 }
 
 namespace Android.Content.Res
@@ -187,9 +173,6 @@ namespace Android.Content.Res
 	public partial class Resources : Java.Lang.Object
 	{
 		public Android.Util.DisplayMetrics DisplayMetrics { get; } = new Android.Util.DisplayMetrics ();
-
-		/// <summary>The text of a string resource of the app (res/values/strings.xml).</summary>
-		public string GetString (int id) => Android.Views.AppResources.String (Android.Views.AppResources.Name ("String", id));
 	}
 }
 
@@ -198,13 +181,10 @@ namespace Android.Util
 	[Register ("android/util/DisplayMetrics", DoNotGenerateAcw = true)]
 	public partial class DisplayMetrics : Java.Lang.Object
 	{
-		public float Density { get; set; } = 1f;
+		public float Density { get; } = 1f;
 	}
 
-	public interface IAttributeSet : Android.Runtime.IJavaObject
-	{
-		string GetAttributeValue (string namespaceUri, string name);
-	}
+	public interface IAttributeSet : Android.Runtime.IJavaObject { }
 }
 
 namespace Android.Net

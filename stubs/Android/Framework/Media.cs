@@ -57,7 +57,7 @@ namespace Android.Views {
 	public sealed partial class Choreographer : Java.Lang.Object {
 		public Choreographer (IntPtr h, JniHandleOwnership t) : base (h, t) { }
 		[Register ("android/view/Choreographer$FrameCallback", "", "Android.Views.Choreographer/IFrameCallbackInvoker")]
-		public partial interface IFrameCallback : IJavaObject { void DoFrame (long frameTimeNanos); }
+		public partial interface IFrameCallback : IJavaObject { }
 	}
 }
 
@@ -75,7 +75,7 @@ namespace Java.Lang {
 	[Register ("java/lang/Long", DoNotGenerateAcw = true)]
 	public sealed partial class Long : Java.Lang.Object { public Long (IntPtr h, JniHandleOwnership t) : base (h, t) { } }
 	[Register ("java/lang/Runnable", "", "Java.Lang.IRunnableInvoker")]
-	public partial interface IRunnable : IJavaObject { void Run (); }
+	public partial interface IRunnable : IJavaObject { }
 }
 
 namespace Java.Lang.Annotation {
@@ -97,7 +97,6 @@ namespace Java.Util {
 	[Register ("java/util/Random", DoNotGenerateAcw = true)]
 	public partial class Random : Java.Lang.Object {
 		public Random (IntPtr h, JniHandleOwnership t) : base (h, t) { }
-		public Random () : base (JNIEnv.NewObject_ ("java/util/Random", null), JniHandleOwnership.TransferLocalRef) { }
 	}
 	[Register ("java/util/Comparator", "", "Java.Util.IComparatorInvoker")]
 	public partial interface IComparator : IJavaObject { }
@@ -106,7 +105,6 @@ namespace Java.Util {
 namespace Org.Xml.Sax.Helpers {
 	[Register ("org/xml/sax/helpers/DefaultHandler", DoNotGenerateAcw = true)]
 	public partial class DefaultHandler : Java.Lang.Object {
-		public DefaultHandler () { }
 		protected DefaultHandler (IntPtr h, JniHandleOwnership t) : base (h, t) { }
 	}
 }
@@ -148,12 +146,9 @@ namespace Android.Runtime {
 
 		public static unsafe void CallVoidMethod (IntPtr jobject, IntPtr jmethod, JValue a, params JValue [] rest) { var v = Args (a, rest); fixed (JValue* p = v) Call (jobject, jmethod, p, v.Length, false); }
 		public static unsafe IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, JValue a, params JValue [] rest) { var v = Args (a, rest); fixed (JValue* p = v) return Ref (Call (jobject, jmethod, p, v.Length, false)); }
-		public static unsafe bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod, JValue a, params JValue [] rest) { var v = Args (a, rest); fixed (JValue* p = v) return Result<bool> (Call (jobject, jmethod, p, v.Length, false)); }
 		public static unsafe int CallIntMethod (IntPtr jobject, IntPtr jmethod, JValue a, params JValue [] rest) { var v = Args (a, rest); fixed (JValue* p = v) return Result<int> (Call (jobject, jmethod, p, v.Length, false)); }
 		public static unsafe long CallLongMethod (IntPtr jobject, IntPtr jmethod, JValue a, params JValue [] rest) { var v = Args (a, rest); fixed (JValue* p = v) return Result<long> (Call (jobject, jmethod, p, v.Length, false)); }
-		public static unsafe void CallNonvirtualVoidMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue a, params JValue [] rest) { var v = Args (a, rest); fixed (JValue* p = v) Call (jobject, jmethod, p, v.Length, true); }
 		public static unsafe IntPtr CallNonvirtualObjectMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue a, params JValue [] rest) { var v = Args (a, rest); fixed (JValue* p = v) return Ref (Call (jobject, jmethod, p, v.Length, true)); }
-		public static unsafe bool CallNonvirtualBooleanMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue a, params JValue [] rest) { var v = Args (a, rest); fixed (JValue* p = v) return Result<bool> (Call (jobject, jmethod, p, v.Length, true)); }
 		public static unsafe int CallNonvirtualIntMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue a, params JValue [] rest) { var v = Args (a, rest); fixed (JValue* p = v) return Result<int> (Call (jobject, jmethod, p, v.Length, true)); }
 		public static unsafe long CallNonvirtualLongMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue a, params JValue [] rest) { var v = Args (a, rest); fixed (JValue* p = v) return Result<long> (Call (jobject, jmethod, p, v.Length, true)); }
 

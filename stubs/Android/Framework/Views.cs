@@ -14,8 +14,7 @@ namespace Android.Views
 {
 	public enum ViewStates { Visible = 0, Invisible = 4, Gone = 8 }
 	public enum WindowFeatures { NoTitle = 1 }
-	[Flags] public enum SoftInput { StateVisible = 4, AdjustResize = 16 }
-	[Flags] public enum GravityFlags { Center = 17, CenterVertical = 16, Left = 3, Right = 5, Top = 48, Bottom = 80 }
+	[Flags] public enum GravityFlags { Left = 3, Right = 5 }
 
 	[Register ("android/view/View", DoNotGenerateAcw = true)]
 	public partial class View : Java.Lang.Object
@@ -31,12 +30,11 @@ namespace Android.Views
 		public ViewStates Visibility { get; set; }
 		public virtual bool Enabled { get; set; } = true;
 		public ViewGroup Parent { get; internal set; }
-		public Android.Graphics.Drawables.Drawable Background { get; set; } = new Android.Graphics.Drawables.ColorDrawable ();
+		public Android.Graphics.Drawables.Drawable Background { get; } = new Android.Graphics.Drawables.ColorDrawable ();
 
 		public event EventHandler Click;
 
 		public void SetOnTouchListener (IOnTouchListener l) => touchListener = l;
-		public void SetBackgroundColor (Android.Graphics.Color color) => Background = new Android.Graphics.Drawables.ColorDrawable (color);
 		public void RequestLayout () { }
 
 		/// <summary>A tap: touch listeners see it, then Click runs when the view is enabled.</summary>
@@ -67,8 +65,6 @@ namespace Android.Views
 		public ViewGroup (Context context, Android.Util.IAttributeSet attrs) : base (context) { }
 		protected ViewGroup (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
-		public int ChildCount => children.Count;
-		public View GetChildAt (int index) => children [index];
 		/// <summary>The children a user sees now (a pager shows one page).</summary>
 		public virtual IEnumerable<View> Shown => children;
 
@@ -97,8 +93,6 @@ namespace Android.Views
 	public sealed partial class MotionEvent : Java.Lang.Object
 	{
 		internal MotionEvent () { }
-		public float GetX () => 0;
-		public float GetY () => 0;
 	}
 
 	[Register ("android/view/GestureDetector", DoNotGenerateAcw = true)]
@@ -114,10 +108,6 @@ namespace Android.Views
 		public interface IOnGestureListener : IJavaObject
 		{
 			bool OnDown (MotionEvent e);
-			bool OnFling (MotionEvent e1, MotionEvent e2, float velocityX, float velocityY);
-			void OnLongPress (MotionEvent e);
-			bool OnScroll (MotionEvent e1, MotionEvent e2, float distanceX, float distanceY);
-			void OnShowPress (MotionEvent e);
 			bool OnSingleTapUp (MotionEvent e);
 		}
 	}
@@ -147,7 +137,7 @@ namespace Android.Views
 		View Create (XElement e)
 		{
 			var type = AppResources.ViewType (e.Name.LocalName);
-			var attrs = new AttributeSet (e);
+			var attrs = new AttributeSet ();
 			var ctor = type.GetConstructor (new [] { typeof (Context), typeof (Android.Util.IAttributeSet) });
 			var view = (View) (ctor != null ? ctor.Invoke (new object [] { context, attrs }) : Activator.CreateInstance (type, context));
 			string a (string n) => (string) e.Attribute (android + n);
@@ -166,12 +156,7 @@ namespace Android.Views
 			return view;
 		}
 
-		sealed class AttributeSet : Java.Lang.Object, Android.Util.IAttributeSet
-		{
-			readonly XElement e;
-			public AttributeSet (XElement e) { this.e = e; }
-			public string GetAttributeValue (string namespaceUri, string name) => (string) e.Attribute (XName.Get (name, namespaceUri ?? ""));
-		}
+		sealed class AttributeSet : Java.Lang.Object, Android.Util.IAttributeSet { }
 	}
 
 	/// <summary>The app's resources: its generated Resource class (ids by name and back) and the res/
@@ -250,7 +235,6 @@ namespace Android.Views
 	public interface IMenu : IJavaObject
 	{
 		IMenuItem Add (int groupId, int itemId, int order, string title);
-		IMenuItem FindItem (int id);
 		int Size ();
 		IMenuItem GetItem (int index);
 	}
@@ -265,7 +249,6 @@ namespace Android.Views
 	{
 		readonly List<MenuItem> items = new List<MenuItem> ();
 		public IMenuItem Add (int groupId, int itemId, int order, string title) { var i = new MenuItem (itemId, title); items.Add (i); return i; }
-		public IMenuItem FindItem (int id) => items.FirstOrDefault (i => i.ItemId == id);
 		public int Size () => items.Count;
 		public IMenuItem GetItem (int index) => items [index];
 	}

@@ -14,7 +14,6 @@ using Android.Views;
 namespace Android.Widget
 {
 	public enum ToastLength { Short = 0, Long = 1 }
-	public enum Orientation { Horizontal = 0, Vertical = 1 }
 
 	[Register ("android/widget/Toast", DoNotGenerateAcw = true)]
 	public partial class Toast : Java.Lang.Object
@@ -36,11 +35,7 @@ namespace Android.Widget
 		public string Text
 		{
 			get => text;
-			set {
-				var old = text;
-				text = value ?? "";
-				if (old != text) AfterTextChanged?.Invoke (this, EventArgs.Empty);
-			}
+			set => text = value ?? "";
 		}
 
 		public string Hint { get; set; }
@@ -48,13 +43,11 @@ namespace Android.Widget
 		/// <summary>The error shown beside the field; null when none.</summary>
 		public string Error { get; set; }
 		public void SetTextColor (Android.Graphics.Color color) { }
-		public event EventHandler AfterTextChanged;
 	}
 
 	[Register ("android/widget/EditText", DoNotGenerateAcw = true)]
 	public partial class EditText : TextView
 	{
-		public EditText (Context context) : base (context) { }
 		public EditText (Context context, IAttributeSet attrs) : base (context) { }
 		public void SetSelection (int index) { }
 	}
@@ -104,16 +97,7 @@ namespace Android.Widget
 	[Register ("android/widget/Switch", DoNotGenerateAcw = true)]
 	public partial class Switch : CompoundButton
 	{
-		public Switch (Context context) : base (context) { }
 		public Switch (Context context, IAttributeSet attrs) : base (context) { }
-	}
-
-	[Register ("android/widget/ImageView", DoNotGenerateAcw = true)]
-	public partial class ImageView : View
-	{
-		public ImageView (Context context) : base (context) { }
-		public ImageView (Context context, IAttributeSet attrs) : base (context) { }
-		public void SetImageResource (int resId) { }
 	}
 
 	[Register ("android/widget/ProgressBar", DoNotGenerateAcw = true)]
@@ -128,7 +112,6 @@ namespace Android.Widget
 	[Register ("android/widget/SeekBar", DoNotGenerateAcw = true)]
 	public partial class SeekBar : ProgressBar
 	{
-		public SeekBar (Context context) : base (context) { }
 		public SeekBar (Context context, IAttributeSet attrs) : base (context) { }
 
 		public event EventHandler<ProgressChangedEventArgs> ProgressChanged;
@@ -152,22 +135,12 @@ namespace Android.Widget
 	[Register ("android/widget/LinearLayout", DoNotGenerateAcw = true)]
 	public partial class LinearLayout : ViewGroup
 	{
-		public LinearLayout (Context context) : base (context) { }
 		public LinearLayout (Context context, IAttributeSet attrs) : base (context) { }
-		public Orientation Orientation { get; set; }
-	}
-
-	[Register ("android/widget/RelativeLayout", DoNotGenerateAcw = true)]
-	public partial class RelativeLayout : ViewGroup
-	{
-		public RelativeLayout (Context context) : base (context) { }
-		public RelativeLayout (Context context, IAttributeSet attrs) : base (context) { }
 	}
 
 	[Register ("android/widget/ScrollView", DoNotGenerateAcw = true)]
 	public partial class ScrollView : FrameLayout
 	{
-		public ScrollView (Context context) : base (context) { }
 		public ScrollView (Context context, IAttributeSet attrs) : base (context) { }
 	}
 
@@ -179,8 +152,6 @@ namespace Android.Widget
 	public interface IAdapter : IJavaObject
 	{
 		int Count { get; }
-		Java.Lang.Object GetItem (int position);
-		long GetItemId (int position);
 		View GetView (int position, View convertView, ViewGroup parent);
 	}
 
@@ -190,14 +161,12 @@ namespace Android.Widget
 	[Register ("android/widget/BaseAdapter", DoNotGenerateAcw = true)]
 	public abstract partial class BaseAdapter : Java.Lang.Object, IListAdapter, ISpinnerAdapter
 	{
-		internal event Action Changed;
-
 		public abstract int Count { get; }
 		public abstract Java.Lang.Object GetItem (int position);
 		public abstract long GetItemId (int position);
 		public abstract View GetView (int position, View convertView, ViewGroup parent);
 		public virtual View GetDropDownView (int position, View convertView, ViewGroup parent) => GetView (position, convertView, parent);
-		public void NotifyDataSetChanged () => Changed?.Invoke ();
+		public void NotifyDataSetChanged () { }
 	}
 
 	public abstract class BaseAdapter<T> : BaseAdapter
@@ -213,13 +182,11 @@ namespace Android.Widget
 		readonly IList<T> items;
 
 		public ArrayAdapter (Context context, int textViewResourceId, IList<T> objects) { this.context = context; items = objects; }
-		public ArrayAdapter (Context context, int textViewResourceId, T [] objects) : this (context, textViewResourceId, (IList<T>) objects) { }
 
 		public override int Count => items.Count;
 		public override T this [int position] => items [position];
 		public override long GetItemId (int position) => position;
 		public override View GetView (int position, View convertView, ViewGroup parent) => new TextView (context) { Text = items [position]?.ToString () };
-		public void SetDropDownViewResource (int resource) { }
 	}
 
 	[Register ("android/widget/AdapterView", DoNotGenerateAcw = true)]
@@ -249,14 +216,6 @@ namespace Android.Widget
 			if (ItemClick == null) return false;
 			ItemClick (this, new ItemClickEventArgs (this, view, position, id));
 			return true;
-		}
-
-		/// <summary>A long press on the item at <paramref name="position"/>.</summary>
-		public bool PerformItemLongClick (int position)
-		{
-			var e = new ItemLongClickEventArgs (true, this, null, position, position);
-			ItemLongClick?.Invoke (this, e);
-			return ItemLongClick != null && e.Handled;
 		}
 
 		protected void Select (int position) =>
@@ -290,7 +249,6 @@ namespace Android.Widget
 	[Register ("android/widget/ListView", DoNotGenerateAcw = true)]
 	public partial class ListView : AdapterView
 	{
-		public ListView (Context context) : base (context) { }
 		public ListView (Context context, IAttributeSet attrs) : base (context) { }
 
 		public IListAdapter Adapter
@@ -303,7 +261,6 @@ namespace Android.Widget
 	[Register ("android/widget/Spinner", DoNotGenerateAcw = true)]
 	public partial class Spinner : AdapterView
 	{
-		public Spinner (Context context) : base (context) { }
 		public Spinner (Context context, IAttributeSet attrs) : base (context) { }
 
 		public int SelectedItemPosition { get; private set; } = -1;
@@ -345,12 +302,11 @@ namespace Android.Graphics
 		public static Color LightGray => new Color (unchecked ((int) 0xFFD3D3D3));
 		public static Color Yellow => new Color (unchecked ((int) 0xFFFFFF00));
 		public static Color AntiqueWhite => new Color (unchecked ((int) 0xFFFAEBD7));
-		public static Color ParseColor (string colorString) => new Color (unchecked ((int) Convert.ToUInt32 (colorString.TrimStart ('#').PadLeft (8, 'F'), 16)));
 	}
 
 	public static class PorterDuff
 	{
-		public enum Mode { SrcAtop = 9, SrcIn = 5, Multiply = 13 }
+		public enum Mode { SrcAtop = 9 }
 	}
 }
 
@@ -366,7 +322,5 @@ namespace Android.Graphics.Drawables
 	public partial class ColorDrawable : Drawable
 	{
 		public ColorDrawable () { }
-		public ColorDrawable (Color color) { Color = color; }
-		public Color Color { get; }
 	}
 }

@@ -51,8 +51,6 @@ namespace Java.Lang
 				?? throw new NotSupportedException ("No (IntPtr, JniHandleOwnership) constructor on " + t);
 			return (IJavaObject) ctor.Invoke (new object [] { handle, JniHandleOwnership.DoNotTransfer });
 		}
-
-		public static implicit operator Object (string value) => value == null ? null : new Object (JNIEnv.NewString (value), JniHandleOwnership.TransferLocalRef);
 	}
 
 	[Register ("java/lang/Throwable", DoNotGenerateAcw = true)]
@@ -83,8 +81,6 @@ namespace Java.Lang
 	public sealed partial class Class : Object
 	{
 		internal Class (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-		public string Name => ((string) JNIEnv.Get (Handle).Value).Replace ('/', '.');
-		public static Class FromType (Type type) => GetObject<Class> (JNIEnv.FindClass (JNIEnv.JavaName (type) ?? "java/lang/Object"), JniHandleOwnership.DoNotTransfer);
 	}
 
 	/// <summary>Binds peers to stand-in Java objects and finds the managed type for a Java class.</summary>

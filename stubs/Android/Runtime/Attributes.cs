@@ -4,7 +4,7 @@ using System;
 
 namespace Android.Runtime
 {
-	public enum JniHandleOwnership { DoNotTransfer = 0, TransferLocalRef = 1, TransferGlobalRef = 2 }
+	public enum JniHandleOwnership { DoNotTransfer = 0, TransferLocalRef = 1 }
 
 	/// <summary>Names the Java type or member a managed one binds; the third value is the connector
 	/// (for a method, "GetXHandler[:Type, Assembly]") or an interface's invoker type.</summary>

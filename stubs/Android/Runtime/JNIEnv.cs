@@ -97,8 +97,6 @@ namespace Android.Runtime
 		/// <summary>When set, each recorded call is also written here.</summary>
 		public static TextWriter Trace;
 
-		public static IntPtr Handle => IntPtr.Zero;
-
 		public static JObject NewJObject (string className, object value = null)
 		{
 			lock (objects) {
@@ -200,7 +198,6 @@ namespace Android.Runtime
 		public static IntPtr NewGlobalRef (IntPtr jobject) => jobject;
 		public static void DeleteGlobalRef (IntPtr jobject) { }
 		public static void DeleteLocalRef (IntPtr jobject) { }
-		public static void DeleteWeakGlobalRef (IntPtr jobject) { }
 		public static IntPtr ToLocalJniHandle (IJavaObject value) => value == null ? IntPtr.Zero : value.Handle;
 
 		// ---- strings and arrays ----
@@ -359,16 +356,6 @@ namespace Android.Runtime
 			body?.Invoke (o, args);
 		}
 
-		public static unsafe IntPtr NewObject (IntPtr jclass, IntPtr jmethod, JValue* parms)
-		{
-			var o = NewJObject (ClassOf (jclass));
-			var sig = MemberOf (jmethod).sig;
-			var args = Decode (sig, parms, int.MaxValue);
-			Record ("NewObject", o.ClassName, "<init>", sig, args);
-			Construct (o, sig, args);
-			return o.Handle;
-		}
-
 		public static unsafe IntPtr NewObject (IntPtr jclass, IntPtr jmethod, params JValue [] parms)
 		{
 			fixed (JValue* p = parms) {
@@ -481,10 +468,8 @@ namespace Android.Runtime
 
 		public static unsafe void CallVoidMethod (IntPtr jobject, IntPtr jmethod) => Call (jobject, jmethod, null, 0, false);
 		public static unsafe void CallVoidMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => Call (jobject, jmethod, parms, int.MaxValue, false);
-		public static unsafe void CallVoidMethod (IntPtr jobject, IntPtr jmethod, JValue [] parms) { fixed (JValue* p = parms) Call (jobject, jmethod, p, parms?.Length ?? 0, false); }
 		public static unsafe IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod) => Ref (Call (jobject, jmethod, null, 0, false));
 		public static unsafe IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => Ref (Call (jobject, jmethod, parms, int.MaxValue, false));
-		public static unsafe IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, JValue [] parms) { fixed (JValue* p = parms) return Ref (Call (jobject, jmethod, p, parms?.Length ?? 0, false)); }
 		public static unsafe bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod) => Result<bool> (Call (jobject, jmethod, null, 0, false));
 		public static unsafe bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => Result<bool> (Call (jobject, jmethod, parms, int.MaxValue, false));
 		public static unsafe int CallIntMethod (IntPtr jobject, IntPtr jmethod) => Result<int> (Call (jobject, jmethod, null, 0, false));
@@ -492,7 +477,6 @@ namespace Android.Runtime
 		public static unsafe long CallLongMethod (IntPtr jobject, IntPtr jmethod) => Result<long> (Call (jobject, jmethod, null, 0, false));
 		public static unsafe long CallLongMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => Result<long> (Call (jobject, jmethod, parms, int.MaxValue, false));
 		public static unsafe float CallFloatMethod (IntPtr jobject, IntPtr jmethod) => Result<float> (Call (jobject, jmethod, null, 0, false));
-		public static unsafe float CallFloatMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => Result<float> (Call (jobject, jmethod, parms, int.MaxValue, false));
 
 		public static unsafe void CallNonvirtualVoidMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => Call (jobject, jmethod, null, 0, true);
 		public static unsafe void CallNonvirtualVoidMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => Call (jobject, jmethod, parms, int.MaxValue, true);
@@ -505,11 +489,9 @@ namespace Android.Runtime
 		public static unsafe long CallNonvirtualLongMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => Result<long> (Call (jobject, jmethod, null, 0, true));
 		public static unsafe long CallNonvirtualLongMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => Result<long> (Call (jobject, jmethod, parms, int.MaxValue, true));
 		public static unsafe float CallNonvirtualFloatMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => Result<float> (Call (jobject, jmethod, null, 0, true));
-		public static unsafe float CallNonvirtualFloatMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => Result<float> (Call (jobject, jmethod, parms, int.MaxValue, true));
 
 		public static unsafe void CallStaticVoidMethod (IntPtr jclass, IntPtr jmethod) => CallStatic (jclass, jmethod, null, 0);
 		public static unsafe void CallStaticVoidMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => CallStatic (jclass, jmethod, parms, int.MaxValue);
-		public static unsafe bool CallStaticBooleanMethod (IntPtr jclass, IntPtr jmethod) => Result<bool> (CallStatic (jclass, jmethod, null, 0));
 		public static unsafe bool CallStaticBooleanMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => Result<bool> (CallStatic (jclass, jmethod, parms, int.MaxValue));
 		public static unsafe IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => Ref (CallStatic (jclass, jmethod, parms, int.MaxValue));
 
@@ -543,7 +525,6 @@ namespace Android.Runtime
 		public static void SetField (IntPtr jobject, IntPtr jfieldID, int val) => PutField (jobject, jfieldID, val);
 		public static void SetField (IntPtr jobject, IntPtr jfieldID, long val) => PutField (jobject, jfieldID, val);
 		public static void SetField (IntPtr jobject, IntPtr jfieldID, float val) => PutField (jobject, jfieldID, val);
-		public static void SetField (IntPtr jobject, IntPtr jfieldID, double val) => PutField (jobject, jfieldID, val);
 
 		static readonly Dictionary<string, object> statics = new Dictionary<string, object> ();
 
@@ -566,9 +547,7 @@ namespace Android.Runtime
 		public static IntPtr GetStaticObjectField (IntPtr jclass, IntPtr jfieldID) => Ref (GetStatic (jclass, jfieldID));
 		public static bool GetStaticBooleanField (IntPtr jclass, IntPtr jfieldID) => Result<bool> (GetStatic (jclass, jfieldID));
 
-		public static void SetStaticField (IntPtr jclass, IntPtr jfieldID, IntPtr val) => SetStatic (jfieldID, val == IntPtr.Zero ? null : Get (val));
 		public static void SetStaticField (IntPtr jclass, IntPtr jfieldID, bool val) => SetStatic (jfieldID, val);
-		public static void SetStaticField (IntPtr jclass, IntPtr jfieldID, int val) => SetStatic (jfieldID, val);
 
 		static void SetStatic (IntPtr jfieldID, object value)
 		{
