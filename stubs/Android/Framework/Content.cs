@@ -129,7 +129,7 @@ namespace Android.Content
 				var p = line.Split ('\t', 3);
 				if (p.Length < 3) continue;
 				values [p [0]] = p [1] switch {
-					"bool" => bool.Parse (p [2]), "int" => int.Parse (p [2]), "long" => long.Parse (p [2]),
+					"bool" => bool.Parse (p [2]), "int" => int.Parse (p [2]),
 					_ => (object) p [2].Replace ("\\n", "\n").Replace ("\\t", "\t").Replace ("\\\\", "\\"),
 				};
 			}
@@ -153,7 +153,7 @@ namespace Android.Content
 			lock (values) {
 				Directory.CreateDirectory (Path.GetDirectoryName (file));
 				File.WriteAllLines (file, values.Select (kv => kv.Key + "\t" + kv.Value switch {
-					bool b => "bool\t" + b, int i => "int\t" + i, long l => "long\t" + l,
+					bool b => "bool\t" + b, int i => "int\t" + i,
 					var s => "string\t" + s?.ToString ().Replace ("\\", "\\\\").Replace ("\n", "\\n").Replace ("\t", "\\t"),
 				}));
 			}

@@ -32,7 +32,8 @@ namespace Android.Runtime
 	}
 
 	/// <summary>One recorded JNI call: Kind is NewObject, Call, CallStatic, CallNonvirtual, GetField,
-	/// SetField, GetStaticField or SetStaticField; Args are decoded (references as JObject).</summary>
+	/// SetField, GetStaticField or SetStaticField, or Callback for Java calling an object and Through for
+	/// the connector handler that callback went through; Args are decoded (references as JObject).</summary>
 	public sealed class JniCall
 	{
 		public string Kind, ClassName, Name, Signature;
