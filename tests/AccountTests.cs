@@ -62,10 +62,13 @@ public class AccountTests : AppTest
 		Assert.Contains ("TextView #userDescriptionText \"Backs the underdog\"", screen);
 		Assert.Matches (@"Valle CF \| 2 \| : \| 1 \| .*Home @2.10 \| \$50,000 \| Spanish La Liga \| 105,000", screen);
 		int followers = int.Parse (System.Text.RegularExpressions.Regex.Match (screen, "#userFollowersAmount \"(\\d+)\"").Groups [1].Value);
+		var topics = Path.Combine (Application.DataDir, Application.Context.PackageName, "gcm", "topics");
 		Do ("tap followButton");
 		Assert.Contains ($"#userFollowersAmount \"{followers + 1}\"", Screen);
+		Assert.True (SpinWait.SpinUntil (() => File.Exists (topics) && File.ReadAllText (topics).Contains ("/topics/F1"), 5000)); // Alice is user 1
 		Do ("tap followButton");
 		Assert.Contains ($"#userFollowersAmount \"{followers}\"", Screen);
+		Assert.True (SpinWait.SpinUntil (() => !File.ReadAllText (topics).Contains ("/topics/F1"), 5000));
 		Assert.Contains ("Button #followButton \"Follow\"", Screen);
 		Do ("select userListView 0"); // the pending bet, shown only as a tip
 		Assert.Contains ("-- dialog BetTipFragment --", Screen);

@@ -12,6 +12,7 @@ public class LiveBetTests : AppTest
 	{
 		Assert.NotEqual ("", Prefs.GetString ("uid", ""));
 		Assert.Equal (10, Prefs.GetString ("password", "").Length);
+		Assert.True (SpinWait.SpinUntil (() => Prefs.GetString ("GCM Registration Token", "") != "", 5000)); // push registration ran
 		Assert.Contains ("tabs: *Live bet* | Leaderboard | Account", Screen);
 		Assert.Contains ("[ad And Predictio Bottom banner ads]", Screen);
 		Assert.Contains (JNIEnv.Calls, c => c.ClassName == "com/talvivik/android/ads/TalvivikAdBanner" && c.Name == "displayAd" && c.Signature == "()V");
