@@ -787,7 +787,7 @@ namespace Com.Google.Android.Exoplayer2.Mediacodec
 					JniHandleOwnership.TransferLocalRef);
 			// FinishCreateInstance calls the Java <init> with the cached ID and the same four
 			// arguments given to StartCreateInstance.
-			JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, id_ctor_ILcom_google_android_exoplayer2_mediacodec_MediaCodecSelector_Lcom_google_android_exoplayer2_drm_DrmSessionManager_Z, new JValue (p0), new JValue (p1), new JValue (p2), new JValue (p3));
+			JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, class_ref, id_ctor_ILcom_google_android_exoplayer2_mediacodec_MediaCodecSelector_Lcom_google_android_exoplayer2_drm_DrmSessionManager_Z, new JValue (p0), new JValue (p1), new JValue (p2), new JValue (p3));
 		}
 	}
 }

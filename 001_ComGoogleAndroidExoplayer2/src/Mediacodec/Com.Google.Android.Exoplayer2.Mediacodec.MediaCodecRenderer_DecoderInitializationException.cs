@@ -187,7 +187,7 @@ namespace Com.Google.Android.Exoplayer2.Mediacodec
 				SetHandle (
 						global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "(Lcom/google/android/exoplayer2/Format;Ljava/lang/Throwable;ZI)V", new JValue (p0), new JValue (p1), new JValue (p2), new JValue (p3)),
 						JniHandleOwnership.TransferLocalRef);
-				JNIEnv.FinishCreateInstance (this.Handle, id_ctor_Lcom_google_android_exoplayer2_Format_Ljava_lang_Throwable_ZI, new JValue (p0), new JValue (p1), new JValue (p2), new JValue (p3));
+				JNIEnv.FinishCreateInstance (this.Handle, class_ref, id_ctor_Lcom_google_android_exoplayer2_Format_Ljava_lang_Throwable_ZI, new JValue (p0), new JValue (p1), new JValue (p2), new JValue (p3));
 			}
 
 			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.google.android.exoplayer2.mediacodec']/class[@name='MediaCodecRenderer.DecoderInitializationException']/constructor[@name='MediaCodecRenderer.DecoderInitializationException' and count(parameter)=4 and parameter[1][@type='com.google.android.exoplayer2.Format'] and parameter[2][@type='java.lang.Throwable'] and parameter[3][@type='boolean'] and parameter[4][@type='java.lang.String']]"
@@ -216,7 +216,7 @@ namespace Com.Google.Android.Exoplayer2.Mediacodec
 						global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "(Lcom/google/android/exoplayer2/Format;Ljava/lang/Throwable;ZLjava/lang/String;)V", new JValue (p0), new JValue (p1), new JValue (p2), new JValue (native_p3)),
 						JniHandleOwnership.TransferLocalRef);
 				// Runs the cached string-argument constructor on the new Java object.
-				JNIEnv.FinishCreateInstance (this.Handle, id_ctor_Lcom_google_android_exoplayer2_Format_Ljava_lang_Throwable_ZLjava_lang_String_, new JValue (p0), new JValue (p1), new JValue (p2), new JValue (native_p3));
+				JNIEnv.FinishCreateInstance (this.Handle, class_ref, id_ctor_Lcom_google_android_exoplayer2_Format_Ljava_lang_Throwable_ZLjava_lang_String_, new JValue (p0), new JValue (p1), new JValue (p2), new JValue (native_p3));
 				JNIEnv.DeleteLocalRef (native_p3);
 			}
 		}

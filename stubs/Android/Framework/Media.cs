@@ -151,13 +151,6 @@ namespace Android.Runtime {
 		public static unsafe IntPtr CallNonvirtualObjectMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue a, params JValue [] rest) { var v = Args (a, rest); fixed (JValue* p = v) return Ref (Call (jobject, jmethod, p, v.Length, true)); }
 		public static unsafe int CallNonvirtualIntMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue a, params JValue [] rest) { var v = Args (a, rest); fixed (JValue* p = v) return Result<int> (Call (jobject, jmethod, p, v.Length, true)); }
 		public static unsafe long CallNonvirtualLongMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue a, params JValue [] rest) { var v = Args (a, rest); fixed (JValue* p = v) return Result<long> (Call (jobject, jmethod, p, v.Length, true)); }
-
-		/// <summary>Finishes a constructor given only its method id.</summary>
-		public static unsafe void FinishCreateInstance (IntPtr instance, IntPtr constructorId, JValue a, params JValue [] rest)
-		{
-			var v = Args (a, rest);
-			fixed (JValue* p = v) Finish (instance, MemberOf (constructorId).sig, p, v.Length);
-		}
 	}
 }
 
