@@ -32,8 +32,8 @@ namespace Com.Google.Android.Exoplayer2.Source.Chunk
 		}
 
 		/// <summary>
-		/// No GetType check: unlike the other wrappers, this always makes a virtual Java call, even
-		/// when a managed subclass calls it.
+		/// Like the other wrappers, this makes a virtual Java call only for this exact type; a
+		/// managed subclass gets a nonvirtual call.
 		/// </summary>
 		public override bool IsLoadCanceled {
 			[Register ("isLoadCanceled", "()Z", "GetIsLoadCanceledHandler")]
@@ -41,7 +41,10 @@ namespace Com.Google.Android.Exoplayer2.Source.Chunk
 				if (id_isLoadCanceled == IntPtr.Zero)
 					id_isLoadCanceled = JNIEnv.GetMethodID (class_ref, "isLoadCanceled", "()Z");
 				try {
-					return JNIEnv.CallBooleanMethod (Handle, id_isLoadCanceled);
+					if (GetType () == ThresholdType)
+						return JNIEnv.CallBooleanMethod (Handle, id_isLoadCanceled);
+					else
+						return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isLoadCanceled", "()Z"));
 				} finally {
 				}
 			}
