@@ -148,18 +148,18 @@ namespace Com.Google.Android.Exoplayer2.Source.Dash.Manifest {
     static IntPtr id_getInitialization_Lcom_google_android_exoplayer2_source_dash_manifest_Representation_;
     public virtual unsafe global::Com.Google.Android.Exoplayer2.Source.Dash.Manifest.RangedUri GetInitialization (global::Com.Google.Android.Exoplayer2.Source.Dash.Manifest.Representation representation)
     {
-      // Unlike the property above, this ID is looked up on ThresholdClass. The first object to
-      // call this method therefore decides which Java class the shared static ID comes from, and
-      // both branches below reuse it.
+      // Like the property above, this ID is looked up on SegmentBase's own class_ref. The
+      // nonvirtual branch below fetches a second ID from ThresholdClass on every call instead of
+      // reusing the cached one.
       if (id_getInitialization_Lcom_google_android_exoplayer2_source_dash_manifest_Representation_ == IntPtr.Zero)
-        id_getInitialization_Lcom_google_android_exoplayer2_source_dash_manifest_Representation_ = JNIEnv.GetMethodID (ThresholdClass, "getInitialization", "(Lcom/google/android/exoplayer2/source/dash/manifest/Representation;)Lcom/google/android/exoplayer2/source/dash/manifest/RangedUri;");
+        id_getInitialization_Lcom_google_android_exoplayer2_source_dash_manifest_Representation_ = JNIEnv.GetMethodID (class_ref, "getInitialization", "(Lcom/google/android/exoplayer2/source/dash/manifest/Representation;)Lcom/google/android/exoplayer2/source/dash/manifest/RangedUri;");
       // The representation goes to Java as a JValue object reference. The returned local reference
       // is wrapped with TransferLocalRef, so the new RangedUri wrapper takes it over and no
       // separate delete is needed.
       if (GetType () == ThresholdType)
         return global::Java.Lang.Object.GetObject<global::Com.Google.Android.Exoplayer2.Source.Dash.Manifest.RangedUri> (JNIEnv.CallObjectMethod  (Handle, id_getInitialization_Lcom_google_android_exoplayer2_source_dash_manifest_Representation_, new JValue (representation)), JniHandleOwnership.TransferLocalRef);
       else
-        return global::Java.Lang.Object.GetObject<global::Com.Google.Android.Exoplayer2.Source.Dash.Manifest.RangedUri> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, id_getInitialization_Lcom_google_android_exoplayer2_source_dash_manifest_Representation_, new JValue (representation)), JniHandleOwnership.TransferLocalRef);
+        return global::Java.Lang.Object.GetObject<global::Com.Google.Android.Exoplayer2.Source.Dash.Manifest.RangedUri> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getInitialization", "(Lcom/google/android/exoplayer2/source/dash/manifest/Representation;)Lcom/google/android/exoplayer2/source/dash/manifest/RangedUri;"), new JValue (representation)), JniHandleOwnership.TransferLocalRef);
     }
 
     /// <summary>
