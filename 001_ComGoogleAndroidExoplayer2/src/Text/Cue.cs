@@ -19,11 +19,11 @@ namespace Com.Google.Android.Exoplayer2.Text
 		public const int AnchorTypeStart = (int) 0;
 
 		/// <summary>
-		/// DimenUnset is 0, so a line, position or size of exactly 0 cannot be told apart from the
-		/// unset marker.
+		/// DimenUnset is the smallest positive float, so a line, position or size of exactly 0 is
+		/// told apart from the unset marker.
 		/// </summary>
 		[global::Android.Runtime.Register ("DIMEN_UNSET")]
-		public const float DimenUnset = (float) 0;
+		public const float DimenUnset = float.Epsilon;
 
 		[global::Android.Runtime.Register ("LINE_TYPE_FRACTION")]
 		public const int LineTypeFraction = (int) 0;
