@@ -71,6 +71,8 @@ namespace FootballBettingSimulatorEnAndroid
 
         private object countDownLock;
 
+        private volatile int countDownGeneration;
+
         /// <summary>
         /// While true, any countdown thread stops and will not dismiss the dialog. It is set on
         /// sending a bet, on saving state and on dismissal, and cleared only when the form becomes
@@ -292,6 +294,7 @@ namespace FootballBettingSimulatorEnAndroid
             try
             {
                 int countsLeft = 100;
+                int generation = ++countDownGeneration;
 
                 countDown.Text = "10";
 
@@ -304,14 +307,14 @@ namespace FootballBettingSimulatorEnAndroid
                                 // The flag is checked both before and after the sleep. A bet or a
                                 // detach during the 100 ms wait then stops the loop without one
                                 // more label update.
-                                if (betted || !IsAdded)
+                                if (betted || !IsAdded || generation != countDownGeneration)
                                 {
                                     return;
                                 }
 
                                 Thread.Sleep(100);
 
-                                if (betted || !IsAdded)
+                                if (betted || !IsAdded || generation != countDownGeneration)
                                 {
                                     return;
                                 }
@@ -327,7 +330,7 @@ namespace FootballBettingSimulatorEnAndroid
                                 }
                             }
 
-                            if (betted || !IsAdded)
+                            if (betted || !IsAdded || generation != countDownGeneration)
                             {
                                 return;
                             }
@@ -339,7 +342,7 @@ namespace FootballBettingSimulatorEnAndroid
                                         // Checked again on the UI thread, because a bet or a
                                         // dismissal can happen between posting this action and
                                         // running it.
-                                        if (!betted && IsAdded)
+                                        if (!betted && IsAdded && generation == countDownGeneration)
                                         {
                                             Dismiss();
                                         }
