@@ -90,6 +90,8 @@ namespace FootballBettingSimulatorEnAndroid
 
 					RunOnUiThread(() =>
 						{
+							try
+							{
 							discussions.Clear();
 
 							// An empty reply or "[]" leaves the list cleared, so the screen shows
@@ -110,6 +112,11 @@ namespace FootballBettingSimulatorEnAndroid
 
 							((ListView)this.listView).RequestLayout();
 							((BaseAdapter)((ListView)this.listView).Adapter).NotifyDataSetChanged();
+							}
+							catch (Exception)
+							{
+
+							}
 						});
 				}
 			}
