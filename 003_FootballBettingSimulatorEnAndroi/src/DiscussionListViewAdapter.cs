@@ -68,8 +68,9 @@ namespace FootballBettingSimulatorEnAndroid
                 }
                 // The stored time is parsed, shifted back 8 hours, then converted to device local
                 // time and shown as 24-hour "HH:mm". Without the shift, times would show 8 hours
-                // late. A null or unparsable dateTime throws and is caught below.
-                view.FindViewById<TextView>(Resource.Id.DiscussionRightTextView).Text = DateTime.Parse(item.dateTime).AddHours(-8).ToLocalTime().ToString("HH:mm");
+                // late. A null or unparsable dateTime shows an empty time.
+                DateTime parsedDateTime;
+                view.FindViewById<TextView>(Resource.Id.DiscussionRightTextView).Text = DateTime.TryParse(item.dateTime, out parsedDateTime) ? parsedDateTime.AddHours(-8).ToLocalTime().ToString("HH:mm") : "";
 
                 return view;
             }
