@@ -139,6 +139,14 @@ namespace FootballBettingSimulatorEnAndroid
                                                         enter.Text = "Enter";
                                                     });
                                             }
+                                            else
+                                            {
+                                                activity.RunOnUiThread(() =>
+                                                    {
+                                                        enter.Enabled = true;
+                                                        enter.Text = "Retry";
+                                                    });
+                                            }
                                         }
                                     })).Start();
                             }
@@ -152,12 +160,20 @@ namespace FootballBettingSimulatorEnAndroid
 
                             new Thread(new ThreadStart(() =>
                                 {
-                                    Database.UpdateUserInfo(pref.GetString("uid", string.Empty), pref.GetString("password", string.Empty), "Description", newDescription);
+                                    JsonResponse jr = new JsonResponse(Database.UpdateUserInfo(pref.GetString("uid", string.Empty), pref.GetString("password", string.Empty), "Description", newDescription));
 
                                     activity.RunOnUiThread(() =>
                                         {
-                                            this.Dismiss();
-                                            updateUserInfoEvent();
+                                            if (jr.success)
+                                            {
+                                                this.Dismiss();
+                                                updateUserInfoEvent();
+                                            }
+                                            else
+                                            {
+                                                enter.Enabled = true;
+                                                enter.Text = "Retry";
+                                            }
                                         });
                                 })).Start();
                         }
