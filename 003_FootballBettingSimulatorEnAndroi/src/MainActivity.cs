@@ -58,6 +58,7 @@ namespace FootballBettingSimulatorEnAndroid
 
         public bool CreateAccount()
         {
+            while (true)
             try
             {
                 string newpassword = CrossStatics.RandomString(10);
@@ -81,10 +82,9 @@ namespace FootballBettingSimulatorEnAndroid
             }
             catch (System.Exception)
             {
-                // Any failure retries by calling this method again with a fresh password, with no
-                // delay and no limit, so it only returns once registration succeeds; while the
-                // network stays down the recursion keeps growing on the background thread.
-                return CreateAccount();
+                // Any failure retries with a fresh password on the next pass of the loop, with no
+                // delay and no limit, so it only returns once registration succeeds.
+                continue;
             }
         }
 
