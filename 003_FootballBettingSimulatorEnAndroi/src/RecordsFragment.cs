@@ -516,8 +516,11 @@ namespace FootballBettingSimulatorEnAndroid
 
 			initialLoaded = true;
 
-			// These static events are subscribed in OnResume but removed only in OnDestroyView.
-			// Each resume between them adds the handler again.
+			// These static events are subscribed in OnResume and removed in OnDestroyView.
+			// Any earlier subscription is removed first so each handler is attached only once.
+			BetFragment.updateUserInfoEvent -= BetFragment_UpdateUserInfoEvent;
+			EnterTextFragment.updateUserInfoEvent -= EnterTextFragment_updateUserInfoEvent;
+			LoginFragment.updateUserInfoEvent -= LoginFragment_updateUserInfoEvent;
 			BetFragment.updateUserInfoEvent += BetFragment_UpdateUserInfoEvent;
 			EnterTextFragment.updateUserInfoEvent += EnterTextFragment_updateUserInfoEvent;
 			LoginFragment.updateUserInfoEvent += LoginFragment_updateUserInfoEvent;
