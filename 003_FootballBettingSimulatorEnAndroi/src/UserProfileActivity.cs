@@ -410,9 +410,11 @@ namespace FootballBettingSimulatorEnAndroid
 
                     string paymentData = paymentJsonResponse.data;
 
+                    List<string> newPaidBetIds = null;
+
                     if (paymentData != string.Empty && paymentData != "[]")
                     {
-                        paidBetIds.Clear();
+                        newPaidBetIds = new List<string>();
 
                         JArray jsonArray = JArray.Parse(paymentData);
 
@@ -420,7 +422,7 @@ namespace FootballBettingSimulatorEnAndroid
                         {
                             string data = tokenJson["BetId"].ToString();
 
-                            paidBetIds.Add(data);
+                            newPaidBetIds.Add(data);
                         }
                     }
 
@@ -432,6 +434,12 @@ namespace FootballBettingSimulatorEnAndroid
 
                     RunOnUiThread(() =>
                     {
+                        if (newPaidBetIds != null)
+                        {
+                            paidBetIds.Clear();
+                            paidBetIds.AddRange(newPaidBetIds);
+                        }
+
                         if (data200seconds != string.Empty && data200seconds != "[]")
                         {
                                 bets.Clear();
