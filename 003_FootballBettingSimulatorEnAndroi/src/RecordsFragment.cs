@@ -59,6 +59,8 @@ namespace FootballBettingSimulatorEnAndroid
 				{
 					activity.RunOnUiThread(delegate ()
 					{
+						try
+						{
 						JToken jauser = JArray.Parse(json).First;
 						uid.Text = jauser["Id"].ToString();
 
@@ -119,6 +121,11 @@ namespace FootballBettingSimulatorEnAndroid
 							activity.StartActivity(typeof(DividendSchemeActivity));
 							prefEditor.PutBoolean("ShownDividendSchemeOnce", true);
 							prefEditor.Apply();
+						}
+						}
+						catch (Exception)
+						{
+
 						}
 					});
 				}
@@ -205,6 +212,8 @@ namespace FootballBettingSimulatorEnAndroid
 
 					activity.RunOnUiThread(delegate ()
 					{
+						try
+						{
 						bets.Clear();
 
 						if (json != string.Empty && json != "[]")
@@ -240,6 +249,11 @@ namespace FootballBettingSimulatorEnAndroid
 						((ListView)listView).Adapter = betsAdapter;
 						((View)listView).RequestLayout();
 						((BaseAdapter)((ListView)listView).Adapter).NotifyDataSetChanged();
+						}
+						catch (Exception)
+						{
+
+						}
 					});
 				}
 			}

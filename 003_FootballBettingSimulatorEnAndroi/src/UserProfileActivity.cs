@@ -265,6 +265,8 @@ namespace FootballBettingSimulatorEnAndroid
                 if (data != string.Empty && data != "[]")
                 {
                     RunOnUiThread(() => {
+                        try
+                        {
                         var tokenJson = JArray.Parse(data).First;
 
                         if (tokenJson["Name"].ToString() == string.Empty)
@@ -296,6 +298,11 @@ namespace FootballBettingSimulatorEnAndroid
                         else
                         {
                             joinedDividendScheme = false;
+                        }
+                        }
+                        catch (Exception)
+                        {
+
                         }
                     });
                 }
@@ -434,6 +441,8 @@ namespace FootballBettingSimulatorEnAndroid
 
                     RunOnUiThread(() =>
                     {
+                        try
+                        {
                         if (newPaidBetIds != null)
                         {
                             paidBetIds.Clear();
@@ -474,6 +483,11 @@ namespace FootballBettingSimulatorEnAndroid
                                 ((ListView)listView).Adapter = betsAdapter;
                                 ((ListView)listView).RequestLayout();
                                 ((BaseAdapter)((ListView)listView).Adapter).NotifyDataSetChanged();
+                        }
+                        }
+                        catch (Exception)
+                        {
+
                         }
                     });
                 }
