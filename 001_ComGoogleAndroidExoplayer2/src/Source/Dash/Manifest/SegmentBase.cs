@@ -305,14 +305,14 @@ namespace Com.Google.Android.Exoplayer2.Source.Dash.Manifest {
       public virtual unsafe long GetSegmentDurationUs (int sequenceNumber, long periodDurationUs)
       {
         if (id_getSegmentDurationUs_IJ == IntPtr.Zero)
-          id_getSegmentDurationUs_IJ = JNIEnv.GetMethodID (ThresholdClass, "getSegmentDurationUs", "(IJ)J");
+          id_getSegmentDurationUs_IJ = JNIEnv.GetMethodID (class_ref, "getSegmentDurationUs", "(IJ)J");
         // sequenceNumber travels as a JNI int and periodDurationUs as a long, matching the (IJ)J
         // signature. For example, (3, 60000000) arrives in Java as int 3 and long 60000000, and
         // Java's long result is returned as is.
         if (GetType () == ThresholdType)
           return JNIEnv.CallLongMethod  (Handle, id_getSegmentDurationUs_IJ, new JValue (sequenceNumber), new JValue (periodDurationUs));
         else
-          return JNIEnv.CallNonvirtualLongMethod (Handle, ThresholdClass, id_getSegmentDurationUs_IJ, new JValue (sequenceNumber), new JValue (periodDurationUs));
+          return JNIEnv.CallNonvirtualLongMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSegmentDurationUs", "(IJ)J"), new JValue (sequenceNumber), new JValue (periodDurationUs));
       }
 
       static Delegate cb_getSegmentNum_JJ;
@@ -360,17 +360,17 @@ namespace Com.Google.Android.Exoplayer2.Source.Dash.Manifest {
 
       static IntPtr id_getSegmentTimeUs_I;
       /// <summary>
-      /// Resolved on ThresholdClass and cached in one static shared by every MultiSegmentBase
-      /// subtype, so the first caller's class supplies the ID that all later calls reuse.
+      /// Resolved on MultiSegmentBase's own class_ref and cached; the nonvirtual branch looks the
+      /// ID up on ThresholdClass each call, as a subtype's class may supply another method.
       /// </summary>
       public virtual unsafe long GetSegmentTimeUs (int sequenceNumber)
       {
         if (id_getSegmentTimeUs_I == IntPtr.Zero)
-          id_getSegmentTimeUs_I = JNIEnv.GetMethodID (ThresholdClass, "getSegmentTimeUs", "(I)J");
+          id_getSegmentTimeUs_I = JNIEnv.GetMethodID (class_ref, "getSegmentTimeUs", "(I)J");
         if (GetType () == ThresholdType)
           return JNIEnv.CallLongMethod  (Handle, id_getSegmentTimeUs_I, new JValue (sequenceNumber));
         else
-          return JNIEnv.CallNonvirtualLongMethod (Handle, ThresholdClass, id_getSegmentTimeUs_I, new JValue (sequenceNumber));
+          return JNIEnv.CallNonvirtualLongMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSegmentTimeUs", "(I)J"), new JValue (sequenceNumber));
       }
 
       static Delegate cb_getSegmentUrl_Lcom_google_android_exoplayer2_source_dash_manifest_Representation_I;
