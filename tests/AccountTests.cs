@@ -96,6 +96,21 @@ public class AccountTests : AppTest
 	}
 
 	[Fact]
+	public void ARefusedNameOrDescriptionKeepsTheEditorOpenForARetry ()
+	{
+		RestartAs ("3", "changed elsewhere"); // the kept password is no longer the account's
+		Do ("tap Account");
+		foreach (var field in new [] { "tvRecordsName", "tvRecordsDescription" }) {
+			Do ("tap " + field);
+			Do ("type newText Someone");
+			Do ("tap enter");
+			Assert.Contains ("-- dialog EnterTextFragment --", Screen);
+			Assert.Contains ("Button #enter \"Retry\"", Screen);
+			Do ("back");
+		}
+	}
+
+	[Fact]
 	public void SettingsChangeTheAccountLogInElsewhereAndLeaveTheUpgradeOff ()
 	{
 		var name = "Tester " + Guid.NewGuid ().ToString ("N") [..6];
