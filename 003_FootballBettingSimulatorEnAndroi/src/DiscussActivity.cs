@@ -98,8 +98,8 @@ namespace FootballBettingSimulatorEnAndroid
 							// no comments instead of keeping stale ones.
 							if (json != string.Empty && json != "[]")
 							{
-								var successMessage = JArray.Parse(json);
-								foreach (var item in successMessage)
+								var discussionsJson = JArray.Parse(json);
+								foreach (var item in discussionsJson)
 								{
 									discussions.Add(new Discussion(item["Uid"].ToString(), item["Name"].ToString(), item["Content"].ToString(), item["DateTime"].ToString()));
 								}

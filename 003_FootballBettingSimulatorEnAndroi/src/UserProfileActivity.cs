@@ -437,7 +437,7 @@ namespace FootballBettingSimulatorEnAndroid
 
                     JsonResponse jsonResponse = new JsonResponse(response);
 
-                    string data200seconds = jsonResponse.data;
+                    string betsData = jsonResponse.data;
 
                     RunOnUiThread(() =>
                     {
@@ -449,11 +449,11 @@ namespace FootballBettingSimulatorEnAndroid
                             paidBetIds.AddRange(newPaidBetIds);
                         }
 
-                        if (data200seconds != string.Empty && data200seconds != "[]")
+                        if (betsData != string.Empty && betsData != "[]")
                         {
                                 bets.Clear();
 
-                                JArray jsonArray = JArray.Parse(data200seconds);
+                                JArray jsonArray = JArray.Parse(betsData);
 
                                 foreach (var tokenJson in jsonArray)
                                 {
