@@ -66,7 +66,7 @@ namespace FootballBettingSimulatorEnAndroid
 
                 // The registration response carries the new user id as its data; the id and the
                 // generated password together are the only stored credentials for the account.
-                string uid = (string)newregistration.data;
+                string uid = newregistration.data;
 
                 // These keys are written once, after registration succeeds, so "loggedIn" is never
                 // true without a uid and password beside it.
