@@ -21,7 +21,7 @@ namespace Android.Net {
 	[Register ("android/net/Uri", DoNotGenerateAcw = true)]
 	public abstract partial class Uri : Java.Lang.Object {
 		protected Uri (IntPtr h, JniHandleOwnership t) : base (h, t) { }
-		public static Uri Parse (string uriString) => new UriInvoker (JNIEnv.NewObject_ ("android/net/Uri", uriString), JniHandleOwnership.TransferLocalRef);
+		public static Uri Parse (string uriString) => new UriInvoker (JNIEnv.NewJObject ("android/net/Uri", uriString).Handle, JniHandleOwnership.TransferLocalRef);
 	}
 	[Register ("android/net/Uri", DoNotGenerateAcw = true)]
 	internal partial class UriInvoker : Uri { public UriInvoker (IntPtr h, JniHandleOwnership t) : base (h, t) { } }
@@ -31,7 +31,7 @@ namespace Android.OS {
 	[Register ("android/os/Handler", DoNotGenerateAcw = true)]
 	public partial class Handler : Java.Lang.Object {
 		public Handler (IntPtr h, JniHandleOwnership t) : base (h, t) { }
-		public Handler () : base (JNIEnv.NewObject_ ("android/os/Handler", null), JniHandleOwnership.TransferLocalRef) { }
+		public Handler () : base (JNIEnv.NewJObject ("android/os/Handler", null).Handle, JniHandleOwnership.TransferLocalRef) { }
 		[Register ("android/os/Handler$Callback", "", "Android.OS.Handler/ICallbackInvoker")]
 		public partial interface ICallback : IJavaObject { }
 	}
@@ -131,11 +131,9 @@ namespace Android.Runtime {
 	public static class CharSequence {
 		public static IntPtr ToLocalJniHandle (Java.Lang.ICharSequence value) => value == null ? IntPtr.Zero : JNIEnv.NewString (value.ToString ());
 	}
-	/// <summary>Stand-in: makes a new stand-in Java object of a class, holding a value; and the JNI call
-	/// forms the media player binding uses with its arguments listed one by one.</summary>
+	/// <summary>Stand-in: the JNI call forms the media player binding uses with its arguments listed
+	/// one by one.</summary>
 	public static partial class JNIEnv {
-		internal static IntPtr NewObject_ (string className, object value) => NewJObject (className, value).Handle;
-
 		static JValue [] Args (JValue a, JValue [] rest)
 		{
 			var all = new JValue [1 + (rest?.Length ?? 0)];
