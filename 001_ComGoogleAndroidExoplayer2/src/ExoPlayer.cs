@@ -127,11 +127,11 @@ namespace Com.Google.Android.Exoplayer2
 		{
 			// GetObjectClass returns a local reference, which stays valid only for the current JNI
 			// frame. It is promoted to a global reference so later calls on any thread can use it.
-			var c = JNIEnv.GetObjectClass (Handle);
-			class_ref = JNIEnv.NewGlobalRef (c);
+			var local_ref = JNIEnv.GetObjectClass (Handle);
+			class_ref = JNIEnv.NewGlobalRef (local_ref);
 			// The local reference is released at once so it does not occupy a slot in the local
 			// reference table. Only the global copy is kept.
-			JNIEnv.DeleteLocalRef (c);
+			JNIEnv.DeleteLocalRef (local_ref);
 		}
 
 		/// <summary>

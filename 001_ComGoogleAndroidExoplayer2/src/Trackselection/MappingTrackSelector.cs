@@ -491,7 +491,7 @@ namespace Com.Google.Android.Exoplayer2.Trackselection
 					try {
 						// The Java field holds an int array. FromJniHandle wraps that array as an
 						// IList<int> and takes over the local reference GetObjectField returned.
-						return (IList<int>) JavaArray<int>.FromJniHandle (JNIEnv.GetObjectField (Handle, tracks_jfieldId), JniHandleOwnership.TransferLocalRef);
+						return JavaArray<int>.FromJniHandle (JNIEnv.GetObjectField (Handle, tracks_jfieldId), JniHandleOwnership.TransferLocalRef);
 					} finally {
 					}
 				}

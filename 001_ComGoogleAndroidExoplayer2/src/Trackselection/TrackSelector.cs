@@ -54,7 +54,7 @@ namespace Com.Google.Android.Exoplayer2.Trackselection
 				try {
 					// TransferLocalRef hands the local reference from the call over to the
 					// wrapper, which releases it; no separate DeleteLocalRef is needed.
-					return (global::Com.Google.Android.Exoplayer2.Trackselection.TrackSelections)global::Java.Lang.Object.GetObject<Com.Google.Android.Exoplayer2.Trackselection.TrackSelections> (JNIEnv.CallObjectMethod  (Handle, id_getCurrentSelections), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<Com.Google.Android.Exoplayer2.Trackselection.TrackSelections> (JNIEnv.CallObjectMethod  (Handle, id_getCurrentSelections), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}

@@ -537,10 +537,8 @@ namespace Com.Google.Android.Exoplayer2.Upstream
         static IntPtr n_GetUri(IntPtr jnienv, IntPtr native__this)
         {
             IHttpDataSource __this = global::Java.Lang.Object.GetObject<IHttpDataSource>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-            // Converting to IDataSource selects that interface's Uri member. The result is
-            // returned to Java as a new local reference.
-            IDataSource source = __this;
-            return JNIEnv.ToLocalJniHandle(source.Uri);
+            // The Uri is returned to Java as a new local reference.
+            return JNIEnv.ToLocalJniHandle(__this.Uri);
         }
 
         // METHOD: getUri()Landroid/net/Uri;

@@ -103,7 +103,7 @@ public TsExtractor () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 				// reference and frees the local one. Passing DoNotTransfer here would leak the
 				// local reference.
 				SetHandle (
-						JNIEnv.StartCreateInstance (class_ref, id_ctor, (JValue []) null),
+						JNIEnv.StartCreateInstance (class_ref, id_ctor),
 						JniHandleOwnership.TransferLocalRef);
 				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor);
 			} finally {
@@ -660,7 +660,7 @@ public WavExtractor () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 				if (id_ctor == IntPtr.Zero)
 					id_ctor = JNIEnv.GetMethodID (class_ref, "<init>", "()V");
 				SetHandle (
-						JNIEnv.StartCreateInstance (class_ref, id_ctor, (JValue []) null),
+						JNIEnv.StartCreateInstance (class_ref, id_ctor),
 						JniHandleOwnership.TransferLocalRef);
 				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor);
 			} finally {

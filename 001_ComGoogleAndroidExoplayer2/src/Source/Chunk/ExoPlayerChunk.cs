@@ -36,7 +36,7 @@ namespace Com.Google.Android.Exoplayer2.Source.Chunk
 				if (dataSource_jfieldId == IntPtr.Zero)
 					dataSource_jfieldId = JNIEnv.GetFieldID (class_ref, "dataSource", "Lcom/google/android/exoplayer2/upstream/DataSource;");
 			
-				IntPtr native_value = JNIEnv.ToLocalJniHandle ((IJavaObject) value);
+				IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
 				try {
 					JNIEnv.SetField (Handle, dataSource_jfieldId, native_value);
 				} finally {
@@ -59,7 +59,7 @@ namespace Com.Google.Android.Exoplayer2.Source.Chunk
 				if (dataSpec_jfieldId == IntPtr.Zero)
 					dataSpec_jfieldId = JNIEnv.GetFieldID (class_ref, "dataSpec", "Lcom/google/android/exoplayer2/upstream/DataSpec;");
 			
-				IntPtr native_value = JNIEnv.ToLocalJniHandle ((IJavaObject) value);
+				IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
 				try {
 					JNIEnv.SetField (Handle, dataSpec_jfieldId, native_value);
 				} finally {
@@ -120,7 +120,7 @@ namespace Com.Google.Android.Exoplayer2.Source.Chunk
 				if (trackFormat_jfieldId == IntPtr.Zero)
 					trackFormat_jfieldId = JNIEnv.GetFieldID (class_ref, "trackFormat", "Lcom/google/android/exoplayer2/Format;");
 			
-				IntPtr native_value = JNIEnv.ToLocalJniHandle ((IJavaObject) value);
+				IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
 				try {
 					JNIEnv.SetField (Handle, trackFormat_jfieldId, native_value);
 				} finally {
@@ -143,7 +143,7 @@ namespace Com.Google.Android.Exoplayer2.Source.Chunk
 				if (trackSelectionData_jfieldId == IntPtr.Zero)
 					trackSelectionData_jfieldId = JNIEnv.GetFieldID (class_ref, "trackSelectionData", "Ljava/lang/Object;");
 			
-				IntPtr native_value = JNIEnv.ToLocalJniHandle ((IJavaObject) value);
+				IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
 				try {
 					JNIEnv.SetField (Handle, trackSelectionData_jfieldId, native_value);
 				} finally {
