@@ -44,7 +44,7 @@ namespace Com.Google.Android.Exoplayer2.Trackselection {
 		}
 
 		/// <summary>
-		/// Together with ThresholdType at 38, this sets the Java class and managed type that
+		/// Together with ThresholdType, this sets the Java class and managed type that
 		/// GetParameters compares against when choosing between virtual and nonvirtual dispatch.
 		/// </summary>
 		protected override IntPtr ThresholdClass {
@@ -348,7 +348,7 @@ namespace Com.Google.Android.Exoplayer2.Trackselection {
 		            if (GetType () != typeof (Parameters)) {
 		                // A managed subclass gets a Java instance created for its own type, so
 		                // Java-side overrides reach it. The exact type uses the cached constructor
-		                // ID at 305 instead.
+		                // ID instead.
 		                SetHandle (
 		                        global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "()V"),
 		                        JniHandleOwnership.TransferLocalRef);
@@ -493,7 +493,7 @@ namespace Com.Google.Android.Exoplayer2.Trackselection {
 		    global::Com.Google.Android.Exoplayer2.Trackselection.DefaultTrackSelector __this = global::Java.Lang.Object.GetObject<global::Com.Google.Android.Exoplayer2.Trackselection.DefaultTrackSelector> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 		    global::Com.Google.Android.Exoplayer2.Source.TrackGroupArray p1 = global::Java.Lang.Object.GetObject<global::Com.Google.Android.Exoplayer2.Source.TrackGroupArray> (native_p1, JniHandleOwnership.DoNotTransfer);
 		    int[][] p2 = (int[][]) global::Android.Runtime.JNIEnv.GetArray (native_p2, JniHandleOwnership.DoNotTransfer, typeof (int[]));
-		    // The result is converted to a local JNI reference before the copy-back at 408 runs.
+		    // The result is converted to a local JNI reference before the copy-back runs.
 		    IntPtr __ret = global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.SelectOtherTrack (p0, p1, p2));
 		    if (p2 != null)
 		        global::Android.Runtime.JNIEnv.CopyArray (p2, native_p2);
@@ -603,7 +603,7 @@ namespace Com.Google.Android.Exoplayer2.Trackselection {
 		/// The twelve Java arguments arrive in descriptor order: int[][] then int, int, boolean,
 		/// boolean, int, int, boolean, the factory and a last boolean. That makes 14 inputs
 		/// counting jnienv and the receiver, plus an IntPtr return, which is the 15 type arguments
-		/// of the Func at 468. Reordering either side misaligns every later argument.
+		/// of the Func in the handler above. Reordering either side misaligns every later argument.
 		/// </summary>
 		static IntPtr n_SelectVideoTrack_Lcom_google_android_exoplayer2_RendererCapabilities_Lcom_google_android_exoplayer2_source_TrackGroupArray_arrayarrayIIIZZIIZLcom_google_android_exoplayer2_trackselection_TrackSelection_Factory_Z (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2, int p3, int p4, bool p5, bool p6, int p7, int p8, bool p9, IntPtr native_p10, bool p11)
 		{
@@ -615,7 +615,7 @@ namespace Com.Google.Android.Exoplayer2.Trackselection {
 		    // override.
 		    global::Com.Google.Android.Exoplayer2.Trackselection.ITrackSelectionFactory p10 = global::Java.Lang.Object.GetObject<global::Com.Google.Android.Exoplayer2.Trackselection.ITrackSelectionFactory> (native_p10, JniHandleOwnership.DoNotTransfer);
 		    // Ints and bools pass straight through and are not converted. Only the reference
-		    // arguments at 475-478 are wrapped.
+		    // arguments above are wrapped.
 		    IntPtr __ret = global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.SelectVideoTrack (p0, p1, p2, p3, p4, p5, p6, p7, p8, p9, p10, p11));
 		    if (p2 != null)
 		        global::Android.Runtime.JNIEnv.CopyArray (p2, native_p2);

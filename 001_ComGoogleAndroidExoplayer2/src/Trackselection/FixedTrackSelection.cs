@@ -58,8 +58,9 @@ namespace Com.Google.Android.Exoplayer2.Trackselection
         static IntPtr id_ctor_Lcom_google_android_exoplayer2_source_TrackGroup_IILjava_lang_Object_;
         static IntPtr id_getSelectedIndex;
         /// <summary>
-        /// The Register attribute names GetGetSelectedIndexHandler as the connector, a method
-        /// declared on ITrackSelectionInvoker, which lets native callers reach this override.
+        /// The Register attribute names GetGetSelectedIndexHandler as the connector with no type,
+        /// so it is the handler declared on BaseTrackSelection, which lets native callers reach
+        /// this override.
         /// </summary>
         public override int SelectedIndex {
             [Register ("getSelectedIndex", "()I", "GetGetSelectedIndexHandler")]

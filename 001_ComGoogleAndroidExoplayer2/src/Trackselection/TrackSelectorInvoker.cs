@@ -20,7 +20,7 @@ namespace Com.Google.Android.Exoplayer2.Trackselection {
 		}
 		
 		/// <summary>
-		/// Reserved for the selectTracks call from this invoker; nothing shown here sets it yet.
+		/// Method ID for selectTracks, looked up on the first call of SelectTracks below.
 		/// </summary>
 		static IntPtr id_selectTracks_arrayLcom_google_android_exoplayer2_RendererCapabilities_Lcom_google_android_exoplayer2_source_TrackGroupArray_;
 

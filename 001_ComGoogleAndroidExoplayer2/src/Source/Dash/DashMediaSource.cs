@@ -136,7 +136,7 @@ namespace Com.Google.Android.Exoplayer2.Source.Dash
 			}
 
 			/// <summary>
-			/// The constructor signature is three longs, an int, three more longs, then a
+			/// The constructor signature is two longs, an int, three more longs, then a
 			/// DashManifest, in exactly that order.
 			/// </summary>
 			static IntPtr id_ctor_JJIJJJLcom_google_android_exoplayer2_source_dash_manifest_DashManifest_;

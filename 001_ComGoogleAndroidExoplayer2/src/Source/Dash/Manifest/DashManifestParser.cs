@@ -1079,7 +1079,7 @@ namespace Com.Google.Android.Exoplayer2.Source.Dash.Manifest {
 
 			/// <summary>
 			/// The constructor signature in this name reads as Format, SegmentBase, ArrayList.
-			/// Those are the same three types, in the same order, as the fields exposed above.
+			/// Those are the types of the three fields exposed above, in a different order.
 			/// </summary>
 			static IntPtr id_ctor_Lcom_google_android_exoplayer2_Format_Lcom_google_android_exoplayer2_source_dash_manifest_SegmentBase_Ljava_util_ArrayList_;
 		}
